@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace inventuraBrirora.Tests
+{
+    /// <summary>
+    /// A fresh database from src/ib.sql in a folder of its own, which |DataDirectory| points at,
+    /// and the settings a logged-in administrator has.
+    /// </summary>
+    public class Prostredi : IDisposable
+    {
+        public string Adresar { get; private set; }
+
+        public Prostredi()
+        {
+            Adresar = Path.Combine(Path.GetTempPath(), "ib-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Adresar);
+            SqlPrikaz(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ib.sql")), true);
+            AppDomain.CurrentDomain.SetData("DataDirectory", Adresar);
+            Properties.Settings.Default.Reset();
+            Properties.Settings.Default.Pristup = 3;
+            Properties.Settings.Default.UzivatelJmeno = "admin";
+        }
+
+        public string Databaze { get { return Path.Combine(Adresar, "ib.sdf"); } }
+
+        /// <summary>Runs SQL straight on the database file; returns the first value of the last statement.</summary>
+        public object SqlPrikaz(string sql, bool vytvorit = false)
+        {
+            if (!vytvorit && !File.Exists(Databaze)) throw new FileNotFoundException(Databaze);
+            using (SqliteConnection c = new SqliteConnection("Data Source=" + Databaze + ";Version=3"))
+            {
+                c.Open();
+                using (SqliteCommand cmd = new SqliteCommand(sql, c)) return cmd.ExecuteScalar();
+            }
+        }
+
+        public void Dispose()
+        {
+            AppDomain.CurrentDomain.SetData("DataDirectory", null);
+            try { Directory.Delete(Adresar, true); } catch (IOException) { }
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal windows a user would answer: each message box is recorded and answered
+    /// (Yes/OK unless told otherwise), and a form of a given type is handed to an action.
+    /// </summary>
+    public class Dialogy : IDisposable
+    {
+        private readonly Timer casovac = new Timer { Interval = 50 };
+        private readonly Dictionary<Type, Action<Form>> akce = new Dictionary<Type, Action<Form>>();
+        private readonly HashSet<Form> obslouzene = new HashSet<Form>();
+        public List<string> Zpravy { get; private set; }
+        public DialogResult Odpoved { get; set; }
+
+        public Dialogy()
+        {
+            Zpravy = new List<string>();
+            Odpoved = DialogResult.Yes;
+            casovac.Tick += Obsluz;
+            casovac.Start();
+        }
+
+        /// <summary>When a form of type T opens (modal), runs the action on it once.</summary>
+        public void Pri<T>(Action<T> a) where T : Form { akce[typeof(T)] = f => a((T)f); }
+
+        private void Obsluz(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.Visible || obslouzene.Contains(f)) continue;
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    obslouzene.Add(f);
+                    Zpravy.Add(ZpravaOkna(f));
+                    DialogResult odpoved = Odpoved;
+                    if (!f.Controls.OfType<Button>().Any(b => b.DialogResult == odpoved)) odpoved = DialogResult.OK;
+                    f.DialogResult = odpoved;
+                    f.Close();
+                }
+                else if (akce.ContainsKey(f.GetType()))
+                {
+                    obslouzene.Add(f);
+                    akce[f.GetType()](f);
+                }
+            }
+        }
+
+        private static string ZpravaOkna(Form f)
+        {
+            FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return fi != null ? Convert.ToString(fi.GetValue(f)) : f.Text;
+        }
+
+        public void Dispose() { casovac.Stop(); casovac.Dispose(); }
+    }
+
+    public static class Ovladani
+    {
+        /// <summary>A control or component of a form, by its field name in the Designer file.</summary>
+        public static T Prvek<T>(object form, string jmeno)
+        {
+            FieldInfo fi = form.GetType().GetField(jmeno, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
+            Assert.True(fi != null, "no field " + jmeno);
+            return (T)fi.GetValue(form);
+        }
+
+        /// <summary>Calls a form's event handler as the click or key would.</summary>
+        public static object Volej(object form, string metoda, params object[] argumenty)
+        {
+            MethodInfo mi = form.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
+            Assert.True(mi != null, "no method " + metoda);
+            try { return mi.Invoke(form, argumenty); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
+        /// <summary>Lets the form's queued events run.</summary>
+        public static void Pockej() { for (int i = 0; i < 5; i++) Application.DoEvents(); }
+    }
+}
