@@ -46,7 +46,6 @@ namespace Microsoft.Reporting.WinForms
 
         public string ReportEmbeddedResource { get; set; }
         public IList<ReportDataSource> DataSources { get; private set; }
-        public IList<ReportParameter> Parameters { get { return parametry; } }
 
         /// <summary>The report definition, read from the resource of any loaded assembly.</summary>
         private XDocument Definice()
@@ -66,7 +65,7 @@ namespace Microsoft.Reporting.WinForms
             return x.Descendants().Where(e => e.Name.LocalName == jmeno);
         }
 
-        public IList<string> GetParameterNames()
+        private IList<string> GetParameterNames()
         {
             return Prvky(Definice(), "ReportParameter").Select(e => (string)e.Attribute("Name")).ToList();
         }
@@ -84,7 +83,7 @@ namespace Microsoft.Reporting.WinForms
         }
 
         /// <summary>The report as plain text: the parameters, then each data set's rows under its fields.</summary>
-        public string Render(IReportViewerMessages zpravy)
+        internal string Render(IReportViewerMessages zpravy)
         {
             XDocument definice = Definice();
             List<XElement> dataSety = Prvky(definice, "DataSet").ToList();
@@ -170,7 +169,7 @@ namespace Microsoft.Reporting.WinForms
 
         public void RefreshReport()
         {
-            try { vystup.Text = LocalReport.Render(Messages).Replace("\n", Environment.NewLine).Replace("\r\r", "\r"); }
+            try { vystup.Text = LocalReport.Render(Messages); }
             catch (Exception ex) { vystup.Text = ex.Message; }
         }
     }

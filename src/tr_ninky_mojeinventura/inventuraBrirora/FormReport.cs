@@ -46,7 +46,7 @@ namespace inventuraBrirora
         private void sestavaTrzba(int barID, string barNazev)
         {
             this.hlavickaTableAdapter.Fill(this.dataSestavy.Hlavicka, barID, 
-                this.datumOdDateTime.Value.AddDays(-1), this.datumDoDateTime.Value);
+                this.datumOdDateTime.Value.Date, this.datumDoDateTime.Value.Date.AddDays(1).AddTicks(-1));
             this.NaplnKod("inventuraBrirora.ReportTrzba.rdlc");
             this.reportViewer1.LocalReport.DataSources.Add(new Microsoft.Reporting.WinForms.ReportDataSource("DataSestavy_Hlavicka", this.dataSestavy.Hlavicka));
 
