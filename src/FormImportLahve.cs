@@ -7,6 +7,7 @@ namespace inventuraBrirora
     {
         public FormImportLahve()
         {
+            InitializeComponent();
         }
     }
 }

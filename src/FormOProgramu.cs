@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using inventuraBrirora.Properties;
+using inventuraBrirora.Tridy;
 
 namespace inventuraBrirora
 {
@@ -7,6 +9,17 @@ namespace inventuraBrirora
     {
         public FormOProgramu()
         {
+            InitializeComponent();
+        }
+
+        private void FormOProgramu_Load(object sender, EventArgs e)
+        {
+            nazevLabel.Text = Application.ProductName;
+            verzeLabel.Text = "Verze programu: " + Application.ProductVersion;
+            verzeDatabazeLabel.Text = "Verze databáze: " + Settings.Default.VerzeDatabaze;
+            typProgramuLabel.Text = Retezec.vratVerziProgramu();
+            idAplikaceLabel.Text = "ID aplikace: " + Retezec.VratIDAplikace();
+            firmaLabel.Text = "Firma: " + Settings.Default.Firma + " IČO: " + Settings.Default.ICO;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace inventuraBrirora.Tridy
         public static string VratNazevSouboru(string celaCesta, bool naMalePismena)
         {
             string cesta, nazev;
-            string pom = celaCesta;
+            string pom = celaCesta.Replace(Path.DirectorySeparatorChar, '\\');
             cesta = "";
             nazev = celaCesta;
             while (pom.IndexOf(@"\") > -1)

@@ -34,6 +34,7 @@ namespace inventuraBrirora
             this.parametryButton = new System.Windows.Forms.ToolStripButton();
             this.zalohaButton = new System.Windows.Forms.ToolStripButton();
             this.infoButton = new System.Windows.Forms.ToolStripButton();
+            this.uzivatelbutton = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.KonecButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
@@ -117,6 +118,7 @@ namespace inventuraBrirora
             this.parametryButton,
             this.zalohaButton,
             this.infoButton,
+            this.uzivatelbutton,
             this.toolStripSeparator1,
             this.KonecButton,
             this.toolStripButton1,
@@ -195,6 +197,14 @@ namespace inventuraBrirora
             this.infoButton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.infoButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.infoButton.Click += new System.EventHandler(this.infoButton_Click);
+            // 
+            // uzivatelbutton
+            // 
+            this.uzivatelbutton.Name = "uzivatelbutton";
+            this.uzivatelbutton.Size = new System.Drawing.Size(72, 71);
+            this.uzivatelbutton.Text = "Uživatelé";
+            this.uzivatelbutton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.uzivatelbutton.Click += new System.EventHandler(this.uzivatelbutton_Click);
             // 
             // toolStripSeparator1
             // 
@@ -276,6 +286,7 @@ namespace inventuraBrirora
         private System.Windows.Forms.ToolStripButton parametryButton;
         private System.Windows.Forms.ToolStripButton zalohaButton;
         private System.Windows.Forms.ToolStripButton infoButton;
+        private System.Windows.Forms.ToolStripButton uzivatelbutton;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripButton KonecButton;
         private System.Windows.Forms.ToolStripButton vycetkaButton;
