@@ -104,7 +104,7 @@ namespace inventuraBrirora
             // 
             // jmenoTextBox
             // 
-            this.jmenoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.uzivatelDetailBindingSource, "Jmeno", true));
+            this.jmenoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.uzivatelDetailBindingSource, "Jmeno", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.jmenoTextBox.Location = new System.Drawing.Point(10, 38);
             this.jmenoTextBox.Name = "jmenoTextBox";
             this.jmenoTextBox.Size = new System.Drawing.Size(210, 20);
@@ -121,7 +121,7 @@ namespace inventuraBrirora
             // 
             // pristupNumericUpDown
             // 
-            this.pristupNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.uzivatelDetailBindingSource, "Pristup", true));
+            this.pristupNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.uzivatelDetailBindingSource, "Pristup", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pristupNumericUpDown.Location = new System.Drawing.Point(10, 82);
             this.pristupNumericUpDown.Maximum = new decimal(new int[] {
             3,
