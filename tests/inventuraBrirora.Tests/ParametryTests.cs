@@ -9,28 +9,6 @@ using Xunit;
 namespace inventuraBrirora.Tests
 {
     /// <summary>Answers each message box with Odpoved as its own buttons do (Dialogy turns Yes/No into OK under Mono).</summary>
-    public class Odpovedi : IDisposable
-    {
-        private readonly Timer casovac = new Timer { Interval = 50 };
-        public List<string> Zpravy = new List<string>();
-        public DialogResult Odpoved = DialogResult.Yes;
-
-        public Odpovedi()
-        {
-            casovac.Tick += (o, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    Zpravy.Add(Convert.ToString(f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f)));
-                    f.DialogResult = Odpoved;
-                }
-            };
-            casovac.Start();
-        }
-
-        public void Dispose() { casovac.Dispose(); }
-    }
-
     public class ParametryTests
     {
         private static FormMain Prihlas(Dialogy d, string jmeno, string heslo)
@@ -90,7 +68,7 @@ namespace inventuraBrirora.Tests
         public void ZalohaSeObnoviJenPoPotvrzeni()
         {
             using (Prostredi p = new Prostredi())
-            using (Odpovedi d = new Odpovedi())
+            using (Dialogy d = new Dialogy())
             using (FormZalohaDat f = new FormZalohaDat())
             {
                 f.Show();
@@ -162,7 +140,7 @@ namespace inventuraBrirora.Tests
         public void ZmenaBezHeslaHesloPonechaASmazaniSePta()
         {
             using (Prostredi p = new Prostredi())
-            using (Odpovedi d = new Odpovedi())
+            using (Dialogy d = new Dialogy())
             using (FormUzivatel f = new FormUzivatel())
             {
                 p.SqlPrikaz("INSERT INTO Uzivatel (Jmeno, Heslo, Pristup) VALUES ('barman', 'x', 1)");

@@ -82,10 +82,7 @@ namespace inventuraBrirora.Tests
                 {
                     obslouzene.Add(f);
                     Zpravy.Add(ZpravaOkna(f));
-                    DialogResult odpoved = Odpoved;
-                    if (!f.Controls.OfType<Button>().Any(b => b.DialogResult == odpoved)) odpoved = DialogResult.OK;
-                    f.DialogResult = odpoved;
-                    f.Close();
+                    f.DialogResult = Odpoved;
                 }
                 else if (akce.ContainsKey(f.GetType()))
                 {
