@@ -203,6 +203,7 @@ namespace inventuraBrirora
             this.uzivatelbutton.Name = "uzivatelbutton";
             this.uzivatelbutton.Size = new System.Drawing.Size(72, 71);
             this.uzivatelbutton.Text = "Uživatelé";
+            this.uzivatelbutton.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.uzivatelbutton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.uzivatelbutton.Click += new System.EventHandler(this.uzivatelbutton_Click);
             // 
@@ -247,7 +248,7 @@ namespace inventuraBrirora
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(497, 107);
+            this.ClientSize = new System.Drawing.Size(600, 107);
             this.Controls.Add(this.toolStrip1);
             this.Controls.Add(this.statusStrip1);
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
