@@ -9,6 +9,20 @@ namespace inventuraBrirora
         public int Mnozstvi { get; set; }
         public FormMnozstvi()
         {
+            InitializeComponent();
+        }
+
+        private void FormMnozstvi_Load(object sender, EventArgs e)
+        {
+            popisekLabel.Text = Popisek;
+            mnozstviNumericUpDown.Value = Mnozstvi;
+            mnozstviNumericUpDown.Select(0, mnozstviNumericUpDown.Text.Length);
+        }
+
+        private void okButton_Click(object sender, EventArgs e)
+        {
+            Mnozstvi = Convert.ToInt32(mnozstviNumericUpDown.Value);
+            DialogResult = DialogResult.OK;
         }
     }
 }
