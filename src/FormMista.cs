@@ -29,6 +29,7 @@ namespace inventuraBrirora
         private void ulozit()
         {
             this.Validate();
+            this.mistaDataGridView.EndEdit();
             this.mistaBindingSource.EndEdit();
             this.mistaTableAdapter.Update(this.dataSetInventury.Mista);
         }
@@ -44,7 +45,7 @@ namespace inventuraBrirora
             novyRadek[this.dataSetInventury.Mista.NazevColumn.ColumnName] = "Nové místo";
             this.dataSetInventury.Mista.Rows.Add(novyRadek);
             this.mistaBindingSource.MoveLast();
-            mistaDataGridView.CurrentCell = mistaDataGridView.CurrentRow.Cells[nazevColumn.Index];
+            mistaDataGridView.CurrentCell = mistaDataGridView[nazevColumn.Index, this.mistaBindingSource.Position];
             mistaDataGridView.BeginEdit(true);
         }
 
@@ -63,6 +64,7 @@ namespace inventuraBrirora
 
         private void posun(int smer)
         {
+            this.mistaDataGridView.EndEdit();
             this.mistaBindingSource.EndEdit();
             int pozice = this.mistaBindingSource.Position;
             if (pozice < 0 || pozice + smer < 0 || pozice + smer >= this.mistaBindingSource.Count)

@@ -225,7 +225,7 @@ namespace inventuraBrirora
                     //zobrazení obsahu pro kontrolu
                     vstupTextBox.Text = outTekst;
                     //zápis informace o množství Fasováno
-                    if (outTekst.IndexOf("Fasováno") > -1)
+                    if (outTekst.IndexOf(Tridy.Retezec.vratScanCK("Fasováno")) > -1)
                     {
                         //Pokud je za zadáním Fasováno zadáno celé èíslo, lze zapsat do aktuálního øádku fasováno
                         if (outTekst.Length > 8)

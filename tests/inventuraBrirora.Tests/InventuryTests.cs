@@ -1,0 +1,426 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace inventuraBrirora.Tests
+{
+    /// <summary>Dialogy that can also answer Yes: Mono's message box buttons carry no DialogResult.</summary>
+    public class Dotazy : Dialogy, IMessageFilter, IDisposable
+    {
+        public Dotazy() { Application.AddMessageFilter(this); }
+
+        public bool PreFilterMessage(ref Message m)
+        {
+            foreach (Form f in Application.OpenForms)
+                if (f.GetType().Name == "MessageBoxForm")
+                    foreach (Button b in f.Controls.OfType<Button>().Where(b => b.Text.Replace("&", "") == "Yes"))
+                        b.DialogResult = DialogResult.Yes;
+            return false;
+        }
+
+        public new void Dispose() { Application.RemoveMessageFilter(this); base.Dispose(); }
+    }
+
+    public class InventuryTests
+    {
+        private static Prostredi Data()
+        {
+            Prostredi p = new Prostredi();
+            p.SqlPrikaz("INSERT INTO Mista (BarID, Poradi, Nazev) VALUES (1, 1, 'Bar'), (2, 2, 'Sklep');" +
+                "INSERT INTO Katalog VALUES ('111', 'Rum', 1500, 500, 700, 10, 40, 50, ''), ('222', 'Gin', 1200, 400, 1000, 10, 40, 60, ''), ('333', 'Cola', 0, 0, 0, 40, 1, 30, '')");
+            return p;
+        }
+
+        private static void Inventura(Prostredi p, int id, int bar, int stav)
+        {
+            p.SqlPrikaz("INSERT INTO Hlavicka (IDInventury, BarID, Datum, Stav) VALUES (" + id + ", " + bar + ", '2024-01-05 10:00:00', " + stav + ")");
+        }
+
+        private static void Radek(Prostredi p, int id, string kod, int kategorie, int pocStav, int fasovano, int stavKs, int stavMl)
+        {
+            p.SqlPrikaz("INSERT INTO Radky (IDInventury, IDKatalog, Popis, Kategorie, Objem, MJ, Koeficient, KcMJ, PocStav, Fasovano, StavKs, StavMl) VALUES (" + id + ", '" + kod +
+                "', (SELECT Popis FROM Katalog WHERE IDKatalog = '" + kod + "'), " + kategorie + ", 700, 40, 0.7, 50, " + pocStav + ", " + fasovano + ", " + stavKs + ", " + stavMl + ")");
+        }
+
+        private static T Otevri<T>(T f) where T : Form
+        {
+            f.Show();
+            Ovladani.Pockej();
+            return f;
+        }
+
+        private static FormVazeni Vazeni(int id, int predchozi = -1)
+        {
+            return Otevri(new FormVazeni { IDInventury = id, IDPredchoziInventury = predchozi, StavInv = 0 });
+        }
+
+        private static DataRowView Aktualni(Form f, string bs)
+        {
+            return (DataRowView)Ovladani.Prvek<BindingSource>(f, bs).Current;
+        }
+
+        private static void Vyber(Form f, string bs, string sloupec, object klic)
+        {
+            BindingSource b = Ovladani.Prvek<BindingSource>(f, bs);
+            b.Position = b.Find(sloupec, klic);
+        }
+
+        private static void Zadej(FormVazeni f, string text)
+        {
+            Ovladani.Prvek<ToolStripTextBox>(f, "vstupTextBox").Text = text;
+            Ovladani.Volej(f, "vstupTextBox_KeyDown", null, new KeyEventArgs(Keys.Return));
+        }
+
+        private static void Klik(Form f, string handler)
+        {
+            Ovladani.Volej(f, handler, null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void MistaSePridajiPrejmenujiPoradiAUlozi()
+        {
+            using (Prostredi p = Data())
+            using (new Dotazy())
+            using (FormMista f = Otevri(new FormMista()))
+            {
+                Klik(f, "pridatToolStripButton_Click");
+                Ovladani.Prvek<DataGridView>(f, "mistaDataGridView").EditingControl.Text = "Kuchyň";
+                Klik(f, "nahoruToolStripButton_Click");
+                Klik(f, "okButton_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                Assert.Equal("Bar,Kuchyň,Sklep", p.SqlPrikaz("SELECT group_concat(Nazev) FROM (SELECT Nazev FROM Mista ORDER BY Poradi)"));
+            }
+        }
+
+        [Fact]
+        public void MistoSInventuramiNelzeSmazat()
+        {
+            using (Prostredi p = Data())
+            using (Dotazy d = new Dotazy())
+            using (FormMista f = Otevri(new FormMista()))
+            {
+                Inventura(p, 1, 1, 0);
+                Klik(f, "smazatToolStripButton_Click");
+                Assert.Contains("Místo Bar nelze smazat, obsahuje inventury", d.Zpravy);
+                Vyber(f, "mistaBindingSource", "BarID", 2);
+                Klik(f, "smazatToolStripButton_Click");
+                Klik(f, "okButton_Click");
+                Assert.Equal("Bar", p.SqlPrikaz("SELECT group_concat(Nazev) FROM Mista"));
+            }
+        }
+
+        [Fact]
+        public void UpravitMistPrenacteStrom()
+        {
+            using (Data())
+            using (Dotazy d = new Dotazy())
+            using (FormInventury f = Otevri(new FormInventury()))
+            {
+                d.Pri<FormMista>(m => { Klik(m, "pridatToolStripButton_Click"); Klik(m, "okButton_Click"); });
+                Klik(f, "upravitToolStripMenuItem_Click");
+                Assert.Equal(4, Ovladani.Prvek<TreeView>(f, "treeView1").Nodes.Count);
+            }
+        }
+
+        [Fact]
+        public void StromMistFiltrujeSeznam()
+        {
+            using (Prostredi p = Data())
+            using (new Dotazy())
+            {
+                Inventura(p, 1, 1, 3);
+                Inventura(p, 2, 2, 0);
+                Inventura(p, 3, 1, 0);
+                using (FormInventury f = Otevri(new FormInventury()))
+                {
+                    TreeView strom = Ovladani.Prvek<TreeView>(f, "treeView1");
+                    strom.SelectedNode = strom.Nodes["1"];
+                    Assert.Equal(2, Ovladani.Prvek<BindingSource>(f, "hlavickaBindingSource").Count);
+                    strom.SelectedNode = strom.Nodes["-1"];
+                    Assert.Equal(3, Ovladani.Prvek<BindingSource>(f, "hlavickaBindingSource").Count);
+                }
+            }
+        }
+
+        [Fact]
+        public void NovaInventuraMaCisloOJednoVyssiAPredchoziMista()
+        {
+            using (Prostredi p = Data())
+            using (Dotazy d = new Dotazy())
+            {
+                Inventura(p, 4, 2, 3);
+                Inventura(p, 6, 1, 3);
+                int predchozi = 0;
+                d.Pri<FormMista>(m => { Vyber(m, "mistaBindingSource", "BarID", 2); Klik(m, "okButton_Click"); });
+                d.Pri<FormVazeni>(v => { predchozi = v.IDPredchoziInventury; v.Close(); });
+                using (FormInventury f = Otevri(new FormInventury()))
+                {
+                    Klik(f, "noveToolStripButton_Click");
+                    Assert.Equal(4, predchozi);
+                    Assert.Equal("7|2|0|4|2024-01-05", p.SqlPrikaz("SELECT IDInventury||'|'||BarID||'|'||Stav||'|'||CisloPosledni||'|'||date(DatumPosledni) FROM Hlavicka WHERE IDInventury = 7"));
+                    Assert.Equal("O", Aktualni(f, "hlavickaBindingSource")["StavV"]);
+                }
+            }
+        }
+
+        [Fact]
+        public void NovouInventuruNelzePridatDokudPosledniNeniUzavrenaNeboVDemuPoPeti()
+        {
+            using (Prostredi p = Data())
+            using (Dotazy d = new Dotazy())
+            {
+                Inventura(p, 1, 1, 0);
+                using (FormInventury f = Otevri(new FormInventury()))
+                {
+                    TreeView strom = Ovladani.Prvek<TreeView>(f, "treeView1");
+                    strom.SelectedNode = strom.Nodes["1"];
+                    Klik(f, "noveToolStripButton_Click");
+                    Assert.Contains(d.Zpravy, z => z.StartsWith("Poslední invetura není uzavřena"));
+                    Assert.Equal(1L, p.SqlPrikaz("SELECT count(*) FROM Hlavicka"));
+                }
+                for (int i = 2; i <= 6; i++)
+                    Inventura(p, i, 2, 3);
+                using (FormInventury f = Otevri(new FormInventury()))
+                    Klik(f, "noveToolStripButton_Click");
+                Assert.Contains("V demoverzi lze pořídit maximálně 5 inventur", d.Zpravy);
+                Assert.Equal(6L, p.SqlPrikaz("SELECT count(*) FROM Hlavicka"));
+            }
+        }
+
+        [Fact]
+        public void SmazatLzeJenPosledniInventuruMistaSRadky()
+        {
+            using (Prostredi p = Data())
+            using (Dotazy d = new Dotazy())
+            {
+                Inventura(p, 1, 1, 3);
+                Inventura(p, 2, 1, 0);
+                Radek(p, 1, "111", 10, 0, 0, 1, 0);
+                Radek(p, 2, "111", 10, 700, 0, 1, 0);
+                using (FormInventury f = Otevri(new FormInventury()))
+                {
+                    Vyber(f, "hlavickaBindingSource", "IDInventury", 1);
+                    Klik(f, "smazatToolStripButton_Click");
+                    Assert.Contains("Lze mazat pouze poslední inventuru", d.Zpravy);
+                    Vyber(f, "hlavickaBindingSource", "IDInventury", 2);
+                    Klik(f, "smazatToolStripButton_Click");
+                }
+                Assert.Equal("1", p.SqlPrikaz("SELECT group_concat(IDInventury) FROM Hlavicka"));
+                Assert.Equal("1", p.SqlPrikaz("SELECT group_concat(IDInventury) FROM Radky"));
+            }
+        }
+
+        [Fact]
+        public void TiskJenUzavreneInventury()
+        {
+            using (Prostredi p = Data())
+            using (Dotazy d = new Dotazy())
+            {
+                Inventura(p, 1, 1, 3);
+                Inventura(p, 2, 1, 0);
+                int tisknuta = 0;
+                d.Pri<FormReport>(r => { tisknuta = r.CisloInventury; r.Close(); });
+                using (FormInventury f = Otevri(new FormInventury()))
+                {
+                    Vyber(f, "hlavickaBindingSource", "IDInventury", 2);
+                    Klik(f, "tiskButton_Click");
+                    Assert.Contains("Nelze tisknou, inventura není uzavřena", d.Zpravy);
+                    Vyber(f, "hlavickaBindingSource", "IDInventury", 1);
+                    Klik(f, "tiskButton_Click");
+                    Assert.Equal(1, tisknuta);
+                }
+            }
+        }
+
+        [Fact]
+        public void SeznamSiPamatujePozici()
+        {
+            using (Prostredi p = Data())
+            using (new Dotazy())
+            {
+                Inventura(p, 1, 1, 3);
+                Inventura(p, 2, 2, 3);
+                Inventura(p, 3, 1, 3);
+                using (FormInventury f = Otevri(new FormInventury()))
+                {
+                    Vyber(f, "hlavickaBindingSource", "IDInventury", 2);
+                    f.Close();
+                }
+                using (FormInventury f = Otevri(new FormInventury()))
+                    Assert.Equal(2, Aktualni(f, "hlavickaBindingSource")["IDInventury"]);
+            }
+        }
+
+        [Fact]
+        public void OtevrenaInventuraUloziRadkyTrzbuStavKcAPoznamku()
+        {
+            using (Prostredi p = Data())
+            using (Dotazy d = new Dotazy())
+            {
+                Inventura(p, 1, 1, 0);
+                Radek(p, 1, "111", 10, 1000, 2, 1, 200);
+                d.Pri<FormVazeni>(v => { Ovladani.Prvek<ToolStripTextBox>(v, "poznamkaTextBox").Text = "pozn"; Klik(v, "plusSbutton_Click"); v.Close(); });
+                using (FormInventury f = Otevri(new FormInventury()))
+                    Ovladani.Volej(f, "hlavickaDataGridView_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal("2", p.SqlPrikaz("SELECT StavKs FROM Radky").ToString());
+                Assert.Equal("1000|2000|pozn|0", p.SqlPrikaz("SELECT CAST(Trzba AS int)||'|'||CAST(HodnotaKc AS int)||'|'||Poznamka||'|'||Stav FROM Hlavicka"));
+            }
+        }
+
+        [Fact]
+        public void UzavrenaInventuraSeOteviraJenProCteni()
+        {
+            using (Prostredi p = Data())
+            using (Dotazy d = new Dotazy())
+            {
+                Inventura(p, 1, 1, 0);
+                d.Pri<FormVazeni>(v => v.BeginInvoke(new Action(() => Klik(v, "uzavritbutton_Click"))));
+                using (FormInventury f = Otevri(new FormInventury()))
+                {
+                    Klik(f, "EditToolStripButton_Click");
+                    Assert.Equal("3", p.SqlPrikaz("SELECT Stav FROM Hlavicka").ToString());
+                    bool lzePridat = true;
+                    d.Pri<FormVazeni>(v => { lzePridat = Ovladani.Prvek<ToolStripButton>(v, "pridatButton").Enabled; v.Close(); });
+                    Ovladani.Volej(f, "hlavickaDataGridView_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+                    Assert.False(lzePridat);
+                }
+            }
+        }
+
+        [Fact]
+        public void NovaInventuraPrebiraPocatecniStavZPredchozi()
+        {
+            using (Prostredi p = Data())
+            using (Dotazy d = new Dotazy())
+            {
+                Inventura(p, 1, 1, 3);
+                Radek(p, 1, "111", 10, 0, 0, 2, 300);
+                Radek(p, 1, "222", 10, 0, 0, 0, 0);
+                using (FormVazeni v = Vazeni(2, 1))
+                    v.Close();
+                Assert.Equal("Rum|1700", p.SqlPrikaz("SELECT group_concat(Popis||'|'||CAST(PocStav AS int)) FROM Radky WHERE IDInventury = 2"));
+            }
+        }
+
+        [Fact]
+        public void KodSeVyberePridaZKataloguNeboOdmitne()
+        {
+            using (Prostredi p = Data())
+            using (new Dotazy())
+            {
+                Inventura(p, 1, 1, 0);
+                Radek(p, 1, "111", 10, 0, 0, 0, 0);
+                Radek(p, 1, "333", 40, 0, 0, 0, 0);
+                using (FormVazeni f = Vazeni(1))
+                {
+                    ToolStripLabel s = Ovladani.Prvek<ToolStripLabel>(f, "semaforLabel");
+                    Zadej(f, "111");
+                    Assert.Equal("Rum", Aktualni(f, "radkyBindingSource")["Popis"]);
+                    Assert.Equal("NEZVÁŽENO", s.Text);
+                    Zadej(f, "222");
+                    DataRowView r = Aktualni(f, "radkyBindingSource");
+                    Assert.Equal("Gin|1000|40|60|1.25", r["Popis"] + "|" + r["Objem"] + "|" + r["MJ"] + "|" + r["KcMJ"] + "|" + Convert.ToString(r["Koeficient"], System.Globalization.CultureInfo.InvariantCulture));
+                    Assert.Equal("NEZVÁŽENO", s.Text);
+                    Zadej(f, "999");
+                    Assert.Equal("KÓD NENALEZEN", s.Text);
+                    Assert.Equal(3, Ovladani.Prvek<BindingSource>(f, "radkyBindingSource").Count);
+                }
+            }
+        }
+
+        [Fact]
+        public void FasovanoAStavSeMeniZadanimTlacitkyIDialogem()
+        {
+            using (Prostredi p = Data())
+            using (Dotazy d = new Dotazy())
+            {
+                Inventura(p, 1, 1, 0);
+                Radek(p, 1, "111", 10, 0, 0, 0, 0);
+                string popisky = "";
+                d.Pri<FormMnozstvi>(m => { popisky += Ovladani.Prvek<Label>(m, "popisekLabel").Text; Ovladani.Prvek<NumericUpDown>(m, "mnozstviNumericUpDown").Value += 5; Klik(m, "okButton_Click"); });
+                using (FormVazeni f = Vazeni(1))
+                {
+                    DataRowView r = Aktualni(f, "radkyBindingSource");
+                    Zadej(f, "Fasováno 3");
+                    Assert.Equal(3, r["Fasovano"]);
+                    Klik(f, "plusbutton_Click");
+                    Klik(f, "minusbutton_Click");
+                    Klik(f, "minusbutton_Click");
+                    Klik(f, "plusSbutton_Click");
+                    Assert.Equal("2|1", r["Fasovano"] + "|" + r["StavKs"]);
+                    Ovladani.Volej(f, "fasovanoLinkLabel_LinkClicked", null, null);
+                    Ovladani.Volej(f, "stavLinkLabel_LinkClicked", null, null);
+                    Assert.Equal("Fasováno:Stav:", popisky);
+                    Assert.Equal("7|6", r["Fasovano"] + "|" + r["StavKs"]);
+                }
+            }
+        }
+
+        [Fact]
+        public void PridatZKataloguJenNovouPolozku()
+        {
+            using (Prostredi p = Data())
+            using (Dotazy d = new Dotazy())
+            {
+                Inventura(p, 1, 1, 0);
+                d.Pri<FormKatalog>(k => { k.KlicIDKatalog = "333"; k.DialogResult = DialogResult.OK; });
+                using (FormVazeni f = Vazeni(1))
+                {
+                    Klik(f, "pridatButton_Click");
+                    Assert.Equal("Cola", Aktualni(f, "radkyBindingSource")["Popis"]);
+                    Klik(f, "pridatButton_Click");
+                    Assert.Contains("Položka již existuje v inventuře", d.Zpravy);
+                    Assert.Equal(1, Ovladani.Prvek<BindingSource>(f, "radkyBindingSource").Count);
+                }
+            }
+        }
+
+        [Fact]
+        public void SmazatNelzeRadekSPocatecnimStavem()
+        {
+            using (Prostredi p = Data())
+            using (Dotazy d = new Dotazy())
+            {
+                Inventura(p, 1, 1, 0);
+                Radek(p, 1, "111", 10, 700, 0, 0, 0);
+                Radek(p, 1, "222", 10, 0, 0, 0, 0);
+                using (FormVazeni f = Vazeni(1))
+                {
+                    Vyber(f, "radkyBindingSource", "IDKatalog", "111");
+                    Klik(f, "smazatButton_Click");
+                    Assert.Contains("Položku Rum nelze smazat, obsahuje počáteční stav", d.Zpravy);
+                    Vyber(f, "radkyBindingSource", "IDKatalog", "222");
+                    Klik(f, "smazatButton_Click");
+                    f.Close();
+                }
+                Assert.Equal("Rum", p.SqlPrikaz("SELECT group_concat(Popis) FROM Radky"));
+            }
+        }
+
+        [Fact]
+        public void StromKategoriiFiltrujeAPsaniNajdePolozku()
+        {
+            using (Prostredi p = Data())
+            using (new Dotazy())
+            {
+                Inventura(p, 1, 1, 0);
+                Radek(p, 1, "111", 10, 0, 0, 0, 0);
+                Radek(p, 1, "222", 10, 0, 0, 0, 0);
+                Radek(p, 1, "333", 40, 0, 0, 0, 0);
+                using (FormVazeni f = Vazeni(1))
+                {
+                    Assert.Equal(3, Ovladani.Prvek<BindingSource>(f, "radkyBindingSource").Count);
+                    TreeView strom = Ovladani.Prvek<TreeView>(f, "treeView1");
+                    strom.SelectedNode = strom.Nodes["40"];
+                    Assert.Equal(1, Ovladani.Prvek<BindingSource>(f, "radkyBindingSource").Count);
+                    strom.SelectedNode = strom.Nodes["-1"];
+                    Ovladani.Prvek<ToolStripTextBox>(f, "vstupTextBox").Text = "Ru";
+                    Ovladani.Volej(f, "vstupTextBox_KeyUp", null, new KeyEventArgs(Keys.U));
+                    Assert.Equal("Rum", Aktualni(f, "radkyBindingSource")["Popis"]);
+                }
+            }
+        }
+    }
+}
