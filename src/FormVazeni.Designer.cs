@@ -148,6 +148,7 @@ namespace inventuraBrirora
             this.vstupTextBox.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.vstupTextBox.Name = "vstupTextBox";
             this.vstupTextBox.Size = new System.Drawing.Size(200, 38);
+            this.vstupTextBox.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
             this.vstupTextBox.ToolTipText = "Ke zvážení dojde po zadání čárového kódu a zmáčknutí klávesy Enter nebo naskenováním čárového kódu";
             this.vstupTextBox.Leave += new System.EventHandler(this.vstupTextBox_Leave);
             this.vstupTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.vstupTextBox_KeyDown);
@@ -179,6 +180,7 @@ namespace inventuraBrirora
             this.poznamkaTextBox.MaxLength = 100;
             this.poznamkaTextBox.Name = "poznamkaTextBox";
             this.poznamkaTextBox.Size = new System.Drawing.Size(500, 38);
+            this.poznamkaTextBox.TextBox.MinimumSize = new System.Drawing.Size(500, 0);
             // 
             // radkyDataGridView
             // 
@@ -250,7 +252,7 @@ namespace inventuraBrirora
             // 
             // popisLabel1
             // 
-            this.popisLabel1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.radkyBindingSource, "Popis", true));
+            this.popisLabel1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.radkyBindingSource, "Popis", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.popisLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.popisLabel1.Location = new System.Drawing.Point(7, 29);
             this.popisLabel1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -286,7 +288,7 @@ namespace inventuraBrirora
             // 
             // stavMlLabel1
             // 
-            this.stavMlLabel1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.radkyBindingSource, "StavMl", true));
+            this.stavMlLabel1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.radkyBindingSource, "StavMl", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.stavMlLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.stavMlLabel1.Location = new System.Drawing.Point(7, 31);
             this.stavMlLabel1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -468,7 +470,7 @@ namespace inventuraBrirora
             // 
             // stavLinkLabel
             // 
-            this.stavLinkLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.radkyBindingSource, "StavKs", true));
+            this.stavLinkLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.radkyBindingSource, "StavKs", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.stavLinkLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.stavLinkLabel.Location = new System.Drawing.Point(49, 31);
             this.stavLinkLabel.Name = "stavLinkLabel";
@@ -494,7 +496,7 @@ namespace inventuraBrirora
             // 
             // fasovanoLinkLabel
             // 
-            this.fasovanoLinkLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.radkyBindingSource, "Fasovano", true));
+            this.fasovanoLinkLabel.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.radkyBindingSource, "Fasovano", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.fasovanoLinkLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.fasovanoLinkLabel.Location = new System.Drawing.Point(46, 31);
             this.fasovanoLinkLabel.Name = "fasovanoLinkLabel";

@@ -6,23 +6,6 @@ using Xunit;
 
 namespace inventuraBrirora.Tests
 {
-    /// <summary>Dialogy that can also answer Yes: Mono's message box buttons carry no DialogResult.</summary>
-    public class Dotazy : Dialogy, IMessageFilter, IDisposable
-    {
-        public Dotazy() { Application.AddMessageFilter(this); }
-
-        public bool PreFilterMessage(ref Message m)
-        {
-            foreach (Form f in Application.OpenForms)
-                if (f.GetType().Name == "MessageBoxForm")
-                    foreach (Button b in f.Controls.OfType<Button>().Where(b => b.Text.Replace("&", "") == "Yes"))
-                        b.DialogResult = DialogResult.Yes;
-            return false;
-        }
-
-        public new void Dispose() { Application.RemoveMessageFilter(this); base.Dispose(); }
-    }
-
     public class InventuryTests
     {
         private static Prostredi Data()
@@ -82,7 +65,7 @@ namespace inventuraBrirora.Tests
         public void MistaSePridajiPrejmenujiPoradiAUlozi()
         {
             using (Prostredi p = Data())
-            using (new Dotazy())
+            using (new Dialogy())
             using (FormMista f = Otevri(new FormMista()))
             {
                 Klik(f, "pridatToolStripButton_Click");
@@ -98,7 +81,7 @@ namespace inventuraBrirora.Tests
         public void MistoSInventuramiNelzeSmazat()
         {
             using (Prostredi p = Data())
-            using (Dotazy d = new Dotazy())
+            using (Dialogy d = new Dialogy())
             using (FormMista f = Otevri(new FormMista()))
             {
                 Inventura(p, 1, 1, 0);
@@ -115,7 +98,7 @@ namespace inventuraBrirora.Tests
         public void UpravitMistPrenacteStrom()
         {
             using (Data())
-            using (Dotazy d = new Dotazy())
+            using (Dialogy d = new Dialogy())
             using (FormInventury f = Otevri(new FormInventury()))
             {
                 d.Pri<FormMista>(m => { Klik(m, "pridatToolStripButton_Click"); Klik(m, "okButton_Click"); });
@@ -128,7 +111,7 @@ namespace inventuraBrirora.Tests
         public void StromMistFiltrujeSeznam()
         {
             using (Prostredi p = Data())
-            using (new Dotazy())
+            using (new Dialogy())
             {
                 Inventura(p, 1, 1, 3);
                 Inventura(p, 2, 2, 0);
@@ -148,7 +131,7 @@ namespace inventuraBrirora.Tests
         public void NovaInventuraMaCisloOJednoVyssiAPredchoziMista()
         {
             using (Prostredi p = Data())
-            using (Dotazy d = new Dotazy())
+            using (Dialogy d = new Dialogy())
             {
                 Inventura(p, 4, 2, 3);
                 Inventura(p, 6, 1, 3);
@@ -169,7 +152,7 @@ namespace inventuraBrirora.Tests
         public void NovouInventuruNelzePridatDokudPosledniNeniUzavrenaNeboVDemuPoPeti()
         {
             using (Prostredi p = Data())
-            using (Dotazy d = new Dotazy())
+            using (Dialogy d = new Dialogy())
             {
                 Inventura(p, 1, 1, 0);
                 using (FormInventury f = Otevri(new FormInventury()))
@@ -193,7 +176,7 @@ namespace inventuraBrirora.Tests
         public void SmazatLzeJenPosledniInventuruMistaSRadky()
         {
             using (Prostredi p = Data())
-            using (Dotazy d = new Dotazy())
+            using (Dialogy d = new Dialogy())
             {
                 Inventura(p, 1, 1, 3);
                 Inventura(p, 2, 1, 0);
@@ -216,7 +199,7 @@ namespace inventuraBrirora.Tests
         public void TiskJenUzavreneInventury()
         {
             using (Prostredi p = Data())
-            using (Dotazy d = new Dotazy())
+            using (Dialogy d = new Dialogy())
             {
                 Inventura(p, 1, 1, 3);
                 Inventura(p, 2, 1, 0);
@@ -238,7 +221,7 @@ namespace inventuraBrirora.Tests
         public void SeznamSiPamatujePozici()
         {
             using (Prostredi p = Data())
-            using (new Dotazy())
+            using (new Dialogy())
             {
                 Inventura(p, 1, 1, 3);
                 Inventura(p, 2, 2, 3);
@@ -257,7 +240,7 @@ namespace inventuraBrirora.Tests
         public void OtevrenaInventuraUloziRadkyTrzbuStavKcAPoznamku()
         {
             using (Prostredi p = Data())
-            using (Dotazy d = new Dotazy())
+            using (Dialogy d = new Dialogy())
             {
                 Inventura(p, 1, 1, 0);
                 Radek(p, 1, "111", 10, 1000, 2, 1, 200);
@@ -273,7 +256,7 @@ namespace inventuraBrirora.Tests
         public void UzavrenaInventuraSeOteviraJenProCteni()
         {
             using (Prostredi p = Data())
-            using (Dotazy d = new Dotazy())
+            using (Dialogy d = new Dialogy())
             {
                 Inventura(p, 1, 1, 0);
                 d.Pri<FormVazeni>(v => v.BeginInvoke(new Action(() => Klik(v, "uzavritbutton_Click"))));
@@ -293,7 +276,7 @@ namespace inventuraBrirora.Tests
         public void NovaInventuraPrebiraPocatecniStavZPredchozi()
         {
             using (Prostredi p = Data())
-            using (Dotazy d = new Dotazy())
+            using (Dialogy d = new Dialogy())
             {
                 Inventura(p, 1, 1, 3);
                 Radek(p, 1, "111", 10, 0, 0, 2, 300);
@@ -308,7 +291,7 @@ namespace inventuraBrirora.Tests
         public void KodSeVyberePridaZKataloguNeboOdmitne()
         {
             using (Prostredi p = Data())
-            using (new Dotazy())
+            using (new Dialogy())
             {
                 Inventura(p, 1, 1, 0);
                 Radek(p, 1, "111", 10, 0, 0, 0, 0);
@@ -334,14 +317,14 @@ namespace inventuraBrirora.Tests
         public void FasovanoAStavSeMeniZadanimTlacitkyIDialogem()
         {
             using (Prostredi p = Data())
-            using (Dotazy d = new Dotazy())
+            using (Dialogy d = new Dialogy())
             {
                 Inventura(p, 1, 1, 0);
-                Radek(p, 1, "111", 10, 0, 0, 0, 0);
                 string popisky = "";
                 d.Pri<FormMnozstvi>(m => { popisky += Ovladani.Prvek<Label>(m, "popisekLabel").Text; Ovladani.Prvek<NumericUpDown>(m, "mnozstviNumericUpDown").Value += 5; Klik(m, "okButton_Click"); });
                 using (FormVazeni f = Vazeni(1))
                 {
+                    Zadej(f, "111");
                     DataRowView r = Aktualni(f, "radkyBindingSource");
                     Zadej(f, "Fasováno 3");
                     Assert.Equal(3, r["Fasovano"]);
@@ -354,7 +337,9 @@ namespace inventuraBrirora.Tests
                     Ovladani.Volej(f, "stavLinkLabel_LinkClicked", null, null);
                     Assert.Equal("Fasováno:Stav:", popisky);
                     Assert.Equal("7|6", r["Fasovano"] + "|" + r["StavKs"]);
+                    f.Close();
                 }
+                Assert.Equal("7|6", p.SqlPrikaz("SELECT Fasovano||'|'||StavKs FROM Radky"));
             }
         }
 
@@ -362,7 +347,7 @@ namespace inventuraBrirora.Tests
         public void PridatZKataloguJenNovouPolozku()
         {
             using (Prostredi p = Data())
-            using (Dotazy d = new Dotazy())
+            using (Dialogy d = new Dialogy())
             {
                 Inventura(p, 1, 1, 0);
                 d.Pri<FormKatalog>(k => { k.KlicIDKatalog = "333"; k.DialogResult = DialogResult.OK; });
@@ -381,7 +366,7 @@ namespace inventuraBrirora.Tests
         public void SmazatNelzeRadekSPocatecnimStavem()
         {
             using (Prostredi p = Data())
-            using (Dotazy d = new Dotazy())
+            using (Dialogy d = new Dialogy())
             {
                 Inventura(p, 1, 1, 0);
                 Radek(p, 1, "111", 10, 700, 0, 0, 0);
@@ -403,7 +388,7 @@ namespace inventuraBrirora.Tests
         public void StromKategoriiFiltrujeAPsaniNajdePolozku()
         {
             using (Prostredi p = Data())
-            using (new Dotazy())
+            using (new Dialogy())
             {
                 Inventura(p, 1, 1, 0);
                 Radek(p, 1, "111", 10, 0, 0, 0, 0);
