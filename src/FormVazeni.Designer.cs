@@ -564,6 +564,8 @@ namespace inventuraBrirora
             this.radkyBindingSource.DataMember = "Radky";
             this.radkyBindingSource.DataSource = this.dataSetVazeni;
             this.radkyBindingSource.CurrentChanged += new System.EventHandler(this.radkyBindingSource_CurrentChanged);
+            this.radkyBindingSource.CurrentItemChanged += new System.EventHandler(this.radkyBindingSource_CurrentItemChanged);
+            this.radkyBindingSource.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.radkyBindingSource_CurrentItemChanged);
             // 
             // dataSetVazeni
             // 

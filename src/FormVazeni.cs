@@ -618,6 +618,19 @@ namespace inventuraBrirora
                 pocetPolozekLabel.Text = "0/0";
         }
 
+        private void radkyBindingSource_CurrentItemChanged(object sender, EventArgs e)
+        {
+            //pod Mono se popisky navázané na aktuální řádek samy neobnovují
+            if (radkyBindingSource.Position > -1 && radkyBindingSource.Position < radkyBindingSource.Count)
+            {
+                DataRow row = ((DataRowView)radkyBindingSource.Current).Row;
+                popisLabel1.Text = row[dataSetVazeni.Radky.PopisColumn.ColumnName].ToString();
+                stavMlLabel1.Text = row[dataSetVazeni.Radky.StavMlColumn.ColumnName].ToString();
+                stavLinkLabel.Text = row[dataSetVazeni.Radky.StavKsColumn.ColumnName].ToString();
+                fasovanoLinkLabel.Text = row[dataSetVazeni.Radky.FasovanoColumn.ColumnName].ToString();
+            }
+        }
+
         private void vstupTextBox_Leave(object sender, EventArgs e)
         {
             this.vstupTextBox.BackColor = Color.Yellow;

@@ -337,6 +337,7 @@ namespace inventuraBrirora.Tests
                     Ovladani.Volej(f, "stavLinkLabel_LinkClicked", null, null);
                     Assert.Equal("Fasováno:Stav:", popisky);
                     Assert.Equal("7|6", r["Fasovano"] + "|" + r["StavKs"]);
+                    Assert.Equal("Rum 7|6", Ovladani.Prvek<Label>(f, "popisLabel1").Text + " " + Ovladani.Prvek<LinkLabel>(f, "fasovanoLinkLabel").Text + "|" + Ovladani.Prvek<LinkLabel>(f, "stavLinkLabel").Text);
                     f.Close();
                 }
                 Assert.Equal("7|6", p.SqlPrikaz("SELECT Fasovano||'|'||StavKs FROM Radky"));
