@@ -328,7 +328,7 @@ namespace inventuraBrirora
             this.KategorieComboBox.Name = "KategorieComboBox";
             this.KategorieComboBox.Size = new System.Drawing.Size(188, 24);
             this.KategorieComboBox.TabIndex = 3;
-            this.KategorieComboBox.ValueMember = "Poradi";
+            this.KategorieComboBox.ValueMember = "Kategorie";
             // 
             // groupBox1
             // 
