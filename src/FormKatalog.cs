@@ -66,6 +66,7 @@ namespace inventuraBrirora
                 else
                     klicKategorie = -1;
                 katalogBindingSource.Filter = filter;
+                katalogBindingSource_CurrentChanged(sender, e);
                 treeView1.SelectedNode.ForeColor = Color.Green;
             }
         }

@@ -147,6 +147,8 @@ namespace inventuraBrirora.Tests
                 {
                     Assert.Equal("Vše", Ovladani.Prvek<TreeView>(f, "treeView1").SelectedNode.Text);
                     Assert.Equal(2, Seznam(f).Count);
+                    Vyber(f, "30");
+                    Assert.Equal("0/0", Ovladani.Prvek<ToolStripStatusLabel>(f, "pocetPolozekLabel").Text);
                     Vyber(f, "40");
                     Assert.Equal(1, Seznam(f).Count);
                     Assert.Equal("222", ((System.Data.DataRowView)Seznam(f).Current)["IDKatalog"]);
