@@ -287,6 +287,10 @@ namespace inventuraBrirora {
                 base.Columns.Add(this.columnPoradi);
                 this.columnNazev = new global::System.Data.DataColumn("Nazev", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNazev);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnKategorie}, true));
+                this.columnKategorie.AllowDBNull = false;
+                this.columnKategorie.Unique = true;
                 this.columnNazev.MaxLength = 50;
             }
         }
