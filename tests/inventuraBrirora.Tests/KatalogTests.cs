@@ -72,7 +72,7 @@ namespace inventuraBrirora.Tests
             using (FormKatalog f = Otevri())
             {
                 Vyber(f, "20");
-                d.Pri<FormKatalogDetail>(k => Uloz(k, "333", "Fernet"));
+                d.Pri<FormKatalogDetail>(k => { Uloz(k, "333", "Fernet"); k.Close(); });
                 Ovladani.Volej(f, "noveToolStripButton_Click", null, EventArgs.Empty);
                 Assert.Equal(20, Cislo(p, "SELECT Kategorie FROM Katalog WHERE IDKatalog = '333'"));
                 Assert.Equal(1, Seznam(f).Count);
@@ -89,7 +89,7 @@ namespace inventuraBrirora.Tests
                 Polozky(p);
                 FormKatalog f = Otevri();
                 Seznam(f).Position = 1;
-                d.Pri<FormKatalogDetail>(k => Uloz(k, "222", "Mattoni perlive"));
+                d.Pri<FormKatalogDetail>(k => { Uloz(k, "222", "Mattoni perlive"); k.Close(); });
                 Ovladani.Volej(f, "upravitToolStripButton_Click", null, EventArgs.Empty);
                 Assert.Equal("Mattoni perlive", p.SqlPrikaz("SELECT Popis FROM Katalog WHERE IDKatalog = '222'"));
                 Assert.Equal(40, Cislo(p, "SELECT Kategorie FROM Katalog WHERE IDKatalog = '222'"));
