@@ -103,14 +103,13 @@ namespace Microsoft.Reporting.WinForms
                 List<string> pole = Prvky(d, "Field").Select(f => { XElement df = Prvky(f, "DataField").FirstOrDefault(); return df != null ? df.Value : (string)f.Attribute("Name"); }).ToList();
                 text.AppendLine();
                 text.AppendLine(jmeno);
-                text.AppendLine(string.Join("\t", pole));
-                int pocet = 0;
+                List<string[]> tabulka = new List<string[]> { pole.ToArray() };
                 foreach (object radek in Radky(ds.Value))
-                {
-                    text.AppendLine(string.Join("\t", pole.Select(p => Hodnota(radek, p))));
-                    pocet++;
-                }
-                if (pocet == 0) text.AppendLine(zpravy != null ? zpravy.NoDataText : "No data");
+                    tabulka.Add(pole.Select(p => Hodnota(radek, p)).ToArray());
+                int[] sirky = pole.Select((p, i) => tabulka.Max(r => r[i].Length)).ToArray();
+                foreach (string[] r in tabulka)
+                    text.AppendLine(string.Join("  ", r.Select((h, i) => h.PadRight(sirky[i]))).TrimEnd());
+                if (tabulka.Count == 1) text.AppendLine(zpravy != null ? zpravy.NoDataText : "No data");
             }
             return text.ToString();
         }

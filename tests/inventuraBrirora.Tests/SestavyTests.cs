@@ -47,7 +47,7 @@ namespace inventuraBrirora.Tests
                     Assert.StartsWith("Parametry sestavy", v);
                     Assert.Contains("Firma: Brirora s.r.o.", v);
                     Assert.Contains("Inventura Bar Modrý ze dne Čtvrtek, " + new DateTime(2026, 12, 10).ToShortDateString(), v);
-                    Assert.Contains("8594\tBecherovka\t", v);
+                    Assert.Matches(@"8594\s+Becherovka\s", v);
                     Assert.DoesNotContain("Slivovice", v);
                 }
             }
@@ -94,8 +94,8 @@ namespace inventuraBrirora.Tests
                 Assert.StartsWith("340", Ovladani.Prvek<Label>(f, "celkemLabel").Text);
                 Ovladani.Prvek<ToolStripButton>(f, "sestavaToolStripButton").PerformClick();
                 string v = Ovladani.Prvek<ReportViewer>(f, "reportViewer1").Vystup;
-                Assert.Contains("3\t100\t\t300", v);
-                Assert.Contains("2\t20\t\t40", v);
+                Assert.Matches(@"\n3\s+100\s+300\s", v);
+                Assert.Matches(@"\n2\s+20\s+40\s", v);
                 Ovladani.Prvek<ToolStripButton>(f, "opravitToolStripButton").PerformClick();
                 Assert.True(Ovladani.Prvek<GroupBox>(f, "groupBox1").Visible);
             }
