@@ -27,16 +27,9 @@ namespace inventuraBrirora.Tests
                 "', (SELECT Popis FROM Katalog WHERE IDKatalog = '" + kod + "'), " + kategorie + ", 700, 40, 0.7, 50, " + pocStav + ", " + fasovano + ", " + stavKs + ", " + stavMl + ")");
         }
 
-        private static T Otevri<T>(T f) where T : Form
-        {
-            f.Show();
-            Ovladani.Pockej();
-            return f;
-        }
-
         private static FormVazeni Vazeni(int id, int predchozi = -1)
         {
-            return Otevri(new FormVazeni { IDInventury = id, IDPredchoziInventury = predchozi, StavInv = 0 });
+            return Ovladani.Otevri(new FormVazeni { IDInventury = id, IDPredchoziInventury = predchozi, StavInv = 0 });
         }
 
         private static DataRowView Aktualni(Form f, string bs)
@@ -56,22 +49,17 @@ namespace inventuraBrirora.Tests
             Ovladani.Volej(f, "vstupTextBox_KeyDown", null, new KeyEventArgs(Keys.Return));
         }
 
-        private static void Klik(Form f, string handler)
-        {
-            Ovladani.Volej(f, handler, null, EventArgs.Empty);
-        }
-
         [Fact]
         public void MistaSePridajiPrejmenujiPoradiAUlozi()
         {
             using (Prostredi p = Data())
             using (new Dialogy())
-            using (FormMista f = Otevri(new FormMista()))
+            using (FormMista f = Ovladani.Otevri(new FormMista()))
             {
-                Klik(f, "pridatToolStripButton_Click");
+                Ovladani.Klik(f, "pridatToolStripButton_Click");
                 Ovladani.Prvek<DataGridView>(f, "mistaDataGridView").EditingControl.Text = "Kuchyň";
-                Klik(f, "nahoruToolStripButton_Click");
-                Klik(f, "okButton_Click");
+                Ovladani.Klik(f, "nahoruToolStripButton_Click");
+                Ovladani.Klik(f, "okButton_Click");
                 Assert.Equal(DialogResult.OK, f.DialogResult);
                 Assert.Equal("Bar,Kuchyň,Sklep", p.SqlPrikaz("SELECT group_concat(Nazev) FROM (SELECT Nazev FROM Mista ORDER BY Poradi)"));
             }
@@ -82,14 +70,14 @@ namespace inventuraBrirora.Tests
         {
             using (Prostredi p = Data())
             using (Dialogy d = new Dialogy())
-            using (FormMista f = Otevri(new FormMista()))
+            using (FormMista f = Ovladani.Otevri(new FormMista()))
             {
                 Inventura(p, 1, 1, 0);
-                Klik(f, "smazatToolStripButton_Click");
+                Ovladani.Klik(f, "smazatToolStripButton_Click");
                 Assert.Contains("Místo Bar nelze smazat, obsahuje inventury", d.Zpravy);
                 Vyber(f, "mistaBindingSource", "BarID", 2);
-                Klik(f, "smazatToolStripButton_Click");
-                Klik(f, "okButton_Click");
+                Ovladani.Klik(f, "smazatToolStripButton_Click");
+                Ovladani.Klik(f, "okButton_Click");
                 Assert.Equal("Bar", p.SqlPrikaz("SELECT group_concat(Nazev) FROM Mista"));
             }
         }
@@ -99,10 +87,10 @@ namespace inventuraBrirora.Tests
         {
             using (Data())
             using (Dialogy d = new Dialogy())
-            using (FormInventury f = Otevri(new FormInventury()))
+            using (FormInventury f = Ovladani.Otevri(new FormInventury()))
             {
-                d.Pri<FormMista>(m => { Klik(m, "pridatToolStripButton_Click"); Klik(m, "okButton_Click"); });
-                Klik(f, "upravitToolStripMenuItem_Click");
+                d.Pri<FormMista>(m => { Ovladani.Klik(m, "pridatToolStripButton_Click"); Ovladani.Klik(m, "okButton_Click"); });
+                Ovladani.Klik(f, "upravitToolStripMenuItem_Click");
                 Assert.Equal(4, Ovladani.Prvek<TreeView>(f, "treeView1").Nodes.Count);
             }
         }
@@ -116,7 +104,7 @@ namespace inventuraBrirora.Tests
                 Inventura(p, 1, 1, 3);
                 Inventura(p, 2, 2, 0);
                 Inventura(p, 3, 1, 0);
-                using (FormInventury f = Otevri(new FormInventury()))
+                using (FormInventury f = Ovladani.Otevri(new FormInventury()))
                 {
                     TreeView strom = Ovladani.Prvek<TreeView>(f, "treeView1");
                     strom.SelectedNode = strom.Nodes["1"];
@@ -136,11 +124,11 @@ namespace inventuraBrirora.Tests
                 Inventura(p, 4, 2, 3);
                 Inventura(p, 6, 1, 3);
                 int predchozi = 0;
-                d.Pri<FormMista>(m => { Vyber(m, "mistaBindingSource", "BarID", 2); Klik(m, "okButton_Click"); });
+                d.Pri<FormMista>(m => { Vyber(m, "mistaBindingSource", "BarID", 2); Ovladani.Klik(m, "okButton_Click"); });
                 d.Pri<FormVazeni>(v => { predchozi = v.IDPredchoziInventury; v.Close(); });
-                using (FormInventury f = Otevri(new FormInventury()))
+                using (FormInventury f = Ovladani.Otevri(new FormInventury()))
                 {
-                    Klik(f, "noveToolStripButton_Click");
+                    Ovladani.Klik(f, "noveToolStripButton_Click");
                     Assert.Equal(4, predchozi);
                     Assert.Equal("7|2|0|4|2024-01-05", p.SqlPrikaz("SELECT IDInventury||'|'||BarID||'|'||Stav||'|'||CisloPosledni||'|'||date(DatumPosledni) FROM Hlavicka WHERE IDInventury = 7"));
                     Assert.Equal("O", Aktualni(f, "hlavickaBindingSource")["StavV"]);
@@ -155,18 +143,18 @@ namespace inventuraBrirora.Tests
             using (Dialogy d = new Dialogy())
             {
                 Inventura(p, 1, 1, 0);
-                using (FormInventury f = Otevri(new FormInventury()))
+                using (FormInventury f = Ovladani.Otevri(new FormInventury()))
                 {
                     TreeView strom = Ovladani.Prvek<TreeView>(f, "treeView1");
                     strom.SelectedNode = strom.Nodes["1"];
-                    Klik(f, "noveToolStripButton_Click");
+                    Ovladani.Klik(f, "noveToolStripButton_Click");
                     Assert.Contains(d.Zpravy, z => z.StartsWith("Poslední invetura není uzavřena"));
                     Assert.Equal(1L, p.SqlPrikaz("SELECT count(*) FROM Hlavicka"));
                 }
                 for (int i = 2; i <= 6; i++)
                     Inventura(p, i, 2, 3);
-                using (FormInventury f = Otevri(new FormInventury()))
-                    Klik(f, "noveToolStripButton_Click");
+                using (FormInventury f = Ovladani.Otevri(new FormInventury()))
+                    Ovladani.Klik(f, "noveToolStripButton_Click");
                 Assert.Contains("V demoverzi lze pořídit maximálně 5 inventur", d.Zpravy);
                 Assert.Equal(6L, p.SqlPrikaz("SELECT count(*) FROM Hlavicka"));
             }
@@ -182,13 +170,13 @@ namespace inventuraBrirora.Tests
                 Inventura(p, 2, 1, 0);
                 Radek(p, 1, "111", 10, 0, 0, 1, 0);
                 Radek(p, 2, "111", 10, 700, 0, 1, 0);
-                using (FormInventury f = Otevri(new FormInventury()))
+                using (FormInventury f = Ovladani.Otevri(new FormInventury()))
                 {
                     Vyber(f, "hlavickaBindingSource", "IDInventury", 1);
-                    Klik(f, "smazatToolStripButton_Click");
+                    Ovladani.Klik(f, "smazatToolStripButton_Click");
                     Assert.Contains("Lze mazat pouze poslední inventuru", d.Zpravy);
                     Vyber(f, "hlavickaBindingSource", "IDInventury", 2);
-                    Klik(f, "smazatToolStripButton_Click");
+                    Ovladani.Klik(f, "smazatToolStripButton_Click");
                 }
                 Assert.Equal("1", p.SqlPrikaz("SELECT group_concat(IDInventury) FROM Hlavicka"));
                 Assert.Equal("1", p.SqlPrikaz("SELECT group_concat(IDInventury) FROM Radky"));
@@ -205,13 +193,13 @@ namespace inventuraBrirora.Tests
                 Inventura(p, 2, 1, 0);
                 int tisknuta = 0;
                 d.Pri<FormReport>(r => { tisknuta = r.CisloInventury; r.Close(); });
-                using (FormInventury f = Otevri(new FormInventury()))
+                using (FormInventury f = Ovladani.Otevri(new FormInventury()))
                 {
                     Vyber(f, "hlavickaBindingSource", "IDInventury", 2);
-                    Klik(f, "tiskButton_Click");
+                    Ovladani.Klik(f, "tiskButton_Click");
                     Assert.Contains("Nelze tisknou, inventura není uzavřena", d.Zpravy);
                     Vyber(f, "hlavickaBindingSource", "IDInventury", 1);
-                    Klik(f, "tiskButton_Click");
+                    Ovladani.Klik(f, "tiskButton_Click");
                     Assert.Equal(1, tisknuta);
                 }
             }
@@ -226,12 +214,12 @@ namespace inventuraBrirora.Tests
                 Inventura(p, 1, 1, 3);
                 Inventura(p, 2, 2, 3);
                 Inventura(p, 3, 1, 3);
-                using (FormInventury f = Otevri(new FormInventury()))
+                using (FormInventury f = Ovladani.Otevri(new FormInventury()))
                 {
                     Vyber(f, "hlavickaBindingSource", "IDInventury", 2);
                     f.Close();
                 }
-                using (FormInventury f = Otevri(new FormInventury()))
+                using (FormInventury f = Ovladani.Otevri(new FormInventury()))
                     Assert.Equal(2, Aktualni(f, "hlavickaBindingSource")["IDInventury"]);
             }
         }
@@ -244,8 +232,8 @@ namespace inventuraBrirora.Tests
             {
                 Inventura(p, 1, 1, 0);
                 Radek(p, 1, "111", 10, 1000, 2, 1, 200);
-                d.Pri<FormVazeni>(v => { Ovladani.Prvek<ToolStripTextBox>(v, "poznamkaTextBox").Text = "pozn"; Klik(v, "plusSbutton_Click"); v.Close(); });
-                using (FormInventury f = Otevri(new FormInventury()))
+                d.Pri<FormVazeni>(v => { Ovladani.Prvek<ToolStripTextBox>(v, "poznamkaTextBox").Text = "pozn"; Ovladani.Klik(v, "plusSbutton_Click"); v.Close(); });
+                using (FormInventury f = Ovladani.Otevri(new FormInventury()))
                     Ovladani.Volej(f, "hlavickaDataGridView_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
                 Assert.Equal("2", p.SqlPrikaz("SELECT StavKs FROM Radky").ToString());
                 Assert.Equal("1000|2000|pozn|0", p.SqlPrikaz("SELECT CAST(Trzba AS int)||'|'||CAST(HodnotaKc AS int)||'|'||Poznamka||'|'||Stav FROM Hlavicka"));
@@ -259,10 +247,10 @@ namespace inventuraBrirora.Tests
             using (Dialogy d = new Dialogy())
             {
                 Inventura(p, 1, 1, 0);
-                d.Pri<FormVazeni>(v => v.BeginInvoke(new Action(() => Klik(v, "uzavritbutton_Click"))));
-                using (FormInventury f = Otevri(new FormInventury()))
+                d.Pri<FormVazeni>(v => v.BeginInvoke(new Action(() => Ovladani.Klik(v, "uzavritbutton_Click"))));
+                using (FormInventury f = Ovladani.Otevri(new FormInventury()))
                 {
-                    Klik(f, "EditToolStripButton_Click");
+                    Ovladani.Klik(f, "EditToolStripButton_Click");
                     Assert.Equal("3", p.SqlPrikaz("SELECT Stav FROM Hlavicka").ToString());
                     bool lzePridat = true;
                     d.Pri<FormVazeni>(v => { lzePridat = Ovladani.Prvek<ToolStripButton>(v, "pridatButton").Enabled; v.Close(); });
@@ -321,17 +309,17 @@ namespace inventuraBrirora.Tests
             {
                 Inventura(p, 1, 1, 0);
                 string popisky = "";
-                d.Pri<FormMnozstvi>(m => { popisky += Ovladani.Prvek<Label>(m, "popisekLabel").Text; Ovladani.Prvek<NumericUpDown>(m, "mnozstviNumericUpDown").Value += 5; Klik(m, "okButton_Click"); });
+                d.Pri<FormMnozstvi>(m => { popisky += Ovladani.Prvek<Label>(m, "popisekLabel").Text; Ovladani.Prvek<NumericUpDown>(m, "mnozstviNumericUpDown").Value += 5; Ovladani.Klik(m, "okButton_Click"); });
                 using (FormVazeni f = Vazeni(1))
                 {
                     Zadej(f, "111");
                     DataRowView r = Aktualni(f, "radkyBindingSource");
                     Zadej(f, "Fasováno 3");
                     Assert.Equal(3, r["Fasovano"]);
-                    Klik(f, "plusbutton_Click");
-                    Klik(f, "minusbutton_Click");
-                    Klik(f, "minusbutton_Click");
-                    Klik(f, "plusSbutton_Click");
+                    Ovladani.Klik(f, "plusbutton_Click");
+                    Ovladani.Klik(f, "minusbutton_Click");
+                    Ovladani.Klik(f, "minusbutton_Click");
+                    Ovladani.Klik(f, "plusSbutton_Click");
                     Assert.Equal("2|1", r["Fasovano"] + "|" + r["StavKs"]);
                     Ovladani.Volej(f, "fasovanoLinkLabel_LinkClicked", null, null);
                     Ovladani.Volej(f, "stavLinkLabel_LinkClicked", null, null);
@@ -354,9 +342,9 @@ namespace inventuraBrirora.Tests
                 d.Pri<FormKatalog>(k => { k.KlicIDKatalog = "333"; k.DialogResult = DialogResult.OK; });
                 using (FormVazeni f = Vazeni(1))
                 {
-                    Klik(f, "pridatButton_Click");
+                    Ovladani.Klik(f, "pridatButton_Click");
                     Assert.Equal("Cola", Aktualni(f, "radkyBindingSource")["Popis"]);
-                    Klik(f, "pridatButton_Click");
+                    Ovladani.Klik(f, "pridatButton_Click");
                     Assert.Contains("Položka již existuje v inventuře", d.Zpravy);
                     Assert.Equal(1, Ovladani.Prvek<BindingSource>(f, "radkyBindingSource").Count);
                 }
@@ -375,10 +363,10 @@ namespace inventuraBrirora.Tests
                 using (FormVazeni f = Vazeni(1))
                 {
                     Vyber(f, "radkyBindingSource", "IDKatalog", "111");
-                    Klik(f, "smazatButton_Click");
+                    Ovladani.Klik(f, "smazatButton_Click");
                     Assert.Contains("Položku Rum nelze smazat, obsahuje počáteční stav", d.Zpravy);
                     Vyber(f, "radkyBindingSource", "IDKatalog", "222");
-                    Klik(f, "smazatButton_Click");
+                    Ovladani.Klik(f, "smazatButton_Click");
                     f.Close();
                 }
                 Assert.Equal("Rum", p.SqlPrikaz("SELECT group_concat(Popis) FROM Radky"));

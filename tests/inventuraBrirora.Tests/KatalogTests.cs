@@ -19,10 +19,7 @@ namespace inventuraBrirora.Tests
 
         private static FormKatalog Otevri()
         {
-            FormKatalog f = new FormKatalog();
-            f.Show();
-            Ovladani.Pockej();
-            return f;
+            return Ovladani.Otevri(new FormKatalog());
         }
 
         private static void Vyber(FormKatalog f, string kategorie)
@@ -56,8 +53,7 @@ namespace inventuraBrirora.Tests
             using (Dialogy d = new Dialogy())
             using (FormKatalogDetail f = new FormKatalogDetail { Klic = klic, KlicKategorie = klicKategorie })
             {
-                f.Show();
-                Ovladani.Pockej();
+                Ovladani.Otevri(f);
                 akce(f);
                 Assert.NotEqual(DialogResult.OK, f.DialogResult);
                 return string.Join("|", d.Zpravy);
@@ -73,7 +69,7 @@ namespace inventuraBrirora.Tests
             {
                 Vyber(f, "20");
                 d.Pri<FormKatalogDetail>(k => { Uloz(k, "333", "Fernet"); k.Close(); });
-                Ovladani.Volej(f, "noveToolStripButton_Click", null, EventArgs.Empty);
+                Ovladani.Klik(f, "noveToolStripButton_Click");
                 Assert.Equal(20, Cislo(p, "SELECT Kategorie FROM Katalog WHERE IDKatalog = '333'"));
                 Assert.Equal(1, Seznam(f).Count);
                 Assert.Empty(d.Zpravy);
@@ -90,7 +86,7 @@ namespace inventuraBrirora.Tests
                 FormKatalog f = Otevri();
                 Seznam(f).Position = 1;
                 d.Pri<FormKatalogDetail>(k => { Uloz(k, "222", "Mattoni perlive"); k.Close(); });
-                Ovladani.Volej(f, "upravitToolStripButton_Click", null, EventArgs.Empty);
+                Ovladani.Klik(f, "upravitToolStripButton_Click");
                 Assert.Equal("Mattoni perlive", p.SqlPrikaz("SELECT Popis FROM Katalog WHERE IDKatalog = '222'"));
                 Assert.Equal(40, Cislo(p, "SELECT Kategorie FROM Katalog WHERE IDKatalog = '222'"));
                 Assert.Equal("Mattoni perlive", ((System.Data.DataRowView)Seznam(f).Current)["Popis"]);
@@ -129,8 +125,7 @@ namespace inventuraBrirora.Tests
                 using (new Dialogy())
                 using (FormKatalogDetail f = new FormKatalogDetail { Klic = "", KlicKategorie = -1 })
                 {
-                    f.Show();
-                    Ovladani.Pockej();
+                    Ovladani.Otevri(f);
                     Uloz(f, "444", "Vino", 2);
                     Assert.Equal(30, Cislo(p, "SELECT Kategorie FROM Katalog WHERE IDKatalog = '444'"));
                 }
@@ -205,14 +200,13 @@ namespace inventuraBrirora.Tests
                 Polozky(p);
                 using (FormVazeni v = new FormVazeni { IDInventury = 1, IDPredchoziInventury = -1 })
                 {
-                    v.Show();
-                    Ovladani.Pockej();
+                    Ovladani.Otevri(v);
                     d.Pri<FormKatalog>(k =>
                     {
                         Seznam(k).Position = 1;
                         Ovladani.Volej(k, "katalogDataGridView_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 1));
                     });
-                    Ovladani.Volej(v, "pridatButton_Click", null, EventArgs.Empty);
+                    Ovladani.Klik(v, "pridatButton_Click");
                     DataSetVazeni ds = Ovladani.Prvek<DataSetVazeni>(v, "dataSetVazeni");
                     Assert.Equal(1, ds.Radky.Count);
                     Assert.Equal("222", ds.Radky.Rows[0]["IDKatalog"]);

@@ -20,8 +20,7 @@ namespace inventuraBrirora.Tests
                 Ovladani.Prvek<Button>(f, "prihlasitButton").PerformClick();
             });
             FormMain m = new FormMain();
-            m.Show();
-            Ovladani.Pockej();
+            Ovladani.Otevri(m);
             return m;
         }
 
@@ -71,9 +70,8 @@ namespace inventuraBrirora.Tests
             using (Dialogy d = new Dialogy())
             using (FormZalohaDat f = new FormZalohaDat())
             {
-                f.Show();
-                Ovladani.Pockej();
-                Ovladani.Volej(f, "zalohovatButton_Click", null, EventArgs.Empty);
+                Ovladani.Otevri(f);
+                Ovladani.Klik(f, "zalohovatButton_Click");
                 string zaloha = Directory.GetFiles(Path.Combine(p.Adresar, "Zaloha"), "*", SearchOption.AllDirectories).Single();
                 Assert.Equal("ib.sdf", Path.GetFileName(zaloha));
                 Assert.Contains("Záloha uložena: " + zaloha, d.Zpravy);
@@ -97,8 +95,7 @@ namespace inventuraBrirora.Tests
             {
                 SQLInit.SetupDatabase(new ToolStripProgressBar());
                 Properties.Settings.Default.Firma = "Bar U Lípy";
-                f.Show();
-                Ovladani.Pockej();
+                Ovladani.Otevri(f);
                 Assert.Equal("Verze databáze: 1.0.0.0", Ovladani.Prvek<Label>(f, "verzeDatabazeLabel").Text);
                 Assert.Equal("DEMO", Ovladani.Prvek<Label>(f, "typProgramuLabel").Text);
                 Assert.Equal("ID aplikace: " + Retezec.VratIDAplikace(), Ovladani.Prvek<Label>(f, "idAplikaceLabel").Text);
@@ -144,20 +141,19 @@ namespace inventuraBrirora.Tests
             using (FormUzivatel f = new FormUzivatel())
             {
                 p.SqlPrikaz("INSERT INTO Uzivatel (Jmeno, Heslo, Pristup) VALUES ('barman', 'x', 1)");
-                f.Show();
-                Ovladani.Pockej();
+                Ovladani.Otevri(f);
                 BindingSource uzivatele = Ovladani.Prvek<BindingSource>(f, "uzivatelBindingSource");
                 uzivatele.Position = uzivatele.Find("Jmeno", "barman");
                 Ovladani.Prvek<TextBox>(f, "jmenoTextBox").Text = "vedouci";
                 Ovladani.Prvek<NumericUpDown>(f, "pristupNumericUpDown").Value = 2;
-                Ovladani.Volej(f, "ulozitButton_Click", null, EventArgs.Empty);
+                Ovladani.Klik(f, "ulozitButton_Click");
                 Assert.Equal("x", p.SqlPrikaz("SELECT Heslo FROM Uzivatel WHERE Jmeno = 'vedouci' AND Pristup = 2"));
 
                 d.Odpoved = DialogResult.No;
-                Ovladani.Volej(f, "smazatButton_Click", null, EventArgs.Empty);
+                Ovladani.Klik(f, "smazatButton_Click");
                 Assert.Equal(2L, p.SqlPrikaz("SELECT COUNT(*) FROM Uzivatel"));
                 d.Odpoved = DialogResult.Yes;
-                Ovladani.Volej(f, "smazatButton_Click", null, EventArgs.Empty);
+                Ovladani.Klik(f, "smazatButton_Click");
                 Assert.Equal(0L, p.SqlPrikaz("SELECT COUNT(*) FROM Uzivatel WHERE Jmeno = 'vedouci'"));
                 Assert.Single(Ovladani.Prvek<DataGridView>(f, "uzivatelDataGridView").Rows);
             }
@@ -170,11 +166,10 @@ namespace inventuraBrirora.Tests
             using (Dialogy d = new Dialogy())
             using (FormUzivatel f = new FormUzivatel())
             {
-                f.Show();
-                Ovladani.Pockej();
-                Ovladani.Volej(f, "novyButton_Click", null, EventArgs.Empty);
+                Ovladani.Otevri(f);
+                Ovladani.Klik(f, "novyButton_Click");
                 Ovladani.Prvek<TextBox>(f, "jmenoTextBox").Text = "admin";
-                Ovladani.Volej(f, "ulozitButton_Click", null, EventArgs.Empty);
+                Ovladani.Klik(f, "ulozitButton_Click");
                 Assert.Single(d.Zpravy);
                 Assert.Equal(1L, p.SqlPrikaz("SELECT COUNT(*) FROM Uzivatel"));
             }
@@ -189,15 +184,13 @@ namespace inventuraBrirora.Tests
                 Properties.Settings.Default.Pristup = 2;
                 using (FormUzivatel f = new FormUzivatel())
                 {
-                    f.Show();
-                    Ovladani.Pockej();
+                    Ovladani.Otevri(f);
                     Assert.False(Ovladani.Prvek<GroupBox>(f, "detailGroupBox").Enabled);
                 }
                 p.SqlPrikaz("INSERT INTO Mista (Poradi, Nazev) VALUES (1, 'Bar'); INSERT INTO Hlavicka (IDInventury, BarID, Datum, Stav) VALUES (1, 1, '2024-01-01', 1)");
                 using (FormInventury f = new FormInventury())
                 {
-                    f.Show();
-                    Ovladani.Pockej();
+                    Ovladani.Otevri(f);
                     Assert.True(Ovladani.Prvek<ToolStripButton>(f, "noveToolStripButton").Enabled);
                     Assert.False(Ovladani.Prvek<ToolStripButton>(f, "smazatToolStripButton").Enabled);
                 }
@@ -214,8 +207,8 @@ namespace inventuraBrirora.Tests
                 string otevreno = "";
                 d.Pri<FormImportLahve>(f => { otevreno += f.Text; f.Close(); });
                 d.Pri<FormTest>(f => { otevreno += "," + f.Text; f.Close(); });
-                Ovladani.Volej(m, "toolStripButton1_Click", null, EventArgs.Empty);
-                Ovladani.Volej(m, "toolStripButton2_Click", null, EventArgs.Empty);
+                Ovladani.Klik(m, "toolStripButton1_Click");
+                Ovladani.Klik(m, "toolStripButton2_Click");
                 Assert.Equal("Import lahví,Test", otevreno);
             }
         }

@@ -10,8 +10,7 @@ namespace inventuraBrirora.Tests
         {
             using (FormPrihlaseni f = new FormPrihlaseni())
             {
-                f.Show();
-                Ovladani.Pockej();
+                Ovladani.Otevri(f);
                 Ovladani.Prvek<TextBox>(f, "jmenoTextBox").Text = jmeno;
                 Ovladani.Prvek<TextBox>(f, "hesloTextBox").Text = heslo;
                 Ovladani.Prvek<Button>(f, "prihlasitButton").PerformClick();

@@ -120,6 +120,17 @@ namespace inventuraBrirora.Tests
             catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
 
+        /// <summary>Shows a form and lets its Load and Shown run.</summary>
+        public static T Otevri<T>(T f) where T : Form
+        {
+            f.Show();
+            Pockej();
+            return f;
+        }
+
+        /// <summary>Calls a click handler as the click would.</summary>
+        public static void Klik(object form, string handler) { Volej(form, handler, null, EventArgs.Empty); }
+
         /// <summary>Lets the form's queued events run.</summary>
         public static void Pockej() { for (int i = 0; i < 5; i++) Application.DoEvents(); }
     }

@@ -11,7 +11,7 @@ namespace inventuraBrirora.Tests
         private static string Zobraz(FormReport f, TreeNode uzel)
         {
             Ovladani.Prvek<TreeView>(f, "treeView1").SelectedNode = uzel;
-            Ovladani.Volej(f, "ZobrazButton_Click", null, EventArgs.Empty);
+            Ovladani.Klik(f, "ZobrazButton_Click");
             return Ovladani.Prvek<ReportViewer>(f, "reportViewer1").Vystup;
         }
 
@@ -37,9 +37,8 @@ namespace inventuraBrirora.Tests
                 });
                 using (FormInventury fi = new FormInventury())
                 {
-                    fi.Show();
-                    Ovladani.Pockej();
-                    Ovladani.Volej(fi, "tiskButton_Click", null, EventArgs.Empty);
+                    Ovladani.Otevri(fi);
+                    Ovladani.Klik(fi, "tiskButton_Click");
                 }
                 Assert.Equal(3, vystupy.Count);
                 foreach (string v in vystupy)
@@ -65,8 +64,7 @@ namespace inventuraBrirora.Tests
                     "(4, 1, '2026-12-11 08:00:00', 3, 'venku'), (5, 2, '2026-12-07 12:00:00', 3, 'venku');");
                 using (FormReport f = new FormReport())
                 {
-                    f.Show();
-                    Ovladani.Pockej();
+                    Ovladani.Otevri(f);
                     Ovladani.Prvek<DateTimePicker>(f, "datumOdDateTime").Value = new DateTime(2026, 12, 5, 12, 0, 0);
                     Ovladani.Prvek<DateTimePicker>(f, "datumDoDateTime").Value = new DateTime(2026, 12, 10, 12, 0, 0);
                     string v = Zobraz(f, Ovladani.Prvek<TreeView>(f, "treeView1").Nodes["PrehledTrzeb"].Nodes["PrehledTrzeb1"]);
@@ -84,8 +82,7 @@ namespace inventuraBrirora.Tests
             using (new Dialogy())
             using (FormVycetka f = new FormVycetka())
             {
-                f.Show();
-                Ovladani.Pockej();
+                Ovladani.Otevri(f);
                 DataGridView mrizka = Ovladani.Prvek<DataGridView>(f, "vycetkaDataGridView");
                 Assert.Equal(13, mrizka.Rows.Count);
                 mrizka.Rows[7].Cells[0].Value = 3m;
