@@ -85,14 +85,14 @@ namespace inventuraBrirora.Tests
                 Ovladani.Otevri(f);
                 DataGridView mrizka = Ovladani.Prvek<DataGridView>(f, "vycetkaDataGridView");
                 Assert.Equal(13, mrizka.Rows.Count);
-                mrizka.Rows[7].Cells[0].Value = 3m;
-                mrizka.Rows[4].Cells[0].Value = 2m;
+                mrizka.Rows[0].Cells[0].Value = 7m;
+                mrizka.Rows[11].Cells[0].Value = 2m;
                 Ovladani.Volej(f, "vycetkaDataGridView_KeyUp", null, new KeyEventArgs(Keys.Return));
-                Assert.StartsWith("340", Ovladani.Prvek<Label>(f, "celkemLabel").Text);
+                Assert.Equal(4007m, decimal.Parse(Ovladani.Prvek<Label>(f, "celkemLabel").Text));
                 Ovladani.Prvek<ToolStripButton>(f, "sestavaToolStripButton").PerformClick();
                 string v = Ovladani.Prvek<ReportViewer>(f, "reportViewer1").Vystup;
-                Assert.Matches(@"\n3\s+100\s+300\s", v);
-                Assert.Matches(@"\n2\s+20\s+40\s", v);
+                Assert.Matches(@"\n7\s+1\s+7\s", v);
+                Assert.Matches(@"\n2\s+2000\s+4000\s", v);
                 Ovladani.Prvek<ToolStripButton>(f, "opravitToolStripButton").PerformClick();
                 Assert.True(Ovladani.Prvek<GroupBox>(f, "groupBox1").Visible);
             }
