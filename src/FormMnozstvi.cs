@@ -21,6 +21,10 @@ namespace inventuraBrirora
 
         private void okButton_Click(object sender, EventArgs e)
         {
+            //pod Mono NumericUpDown první napsanou číslici do Value nepřevezme: platí napsaný text
+            decimal napsano;
+            if (decimal.TryParse(mnozstviNumericUpDown.Text, out napsano))
+                mnozstviNumericUpDown.Value = Math.Max(mnozstviNumericUpDown.Minimum, Math.Min(mnozstviNumericUpDown.Maximum, napsano));
             Mnozstvi = Convert.ToInt32(mnozstviNumericUpDown.Value);
             DialogResult = DialogResult.OK;
         }

@@ -478,7 +478,7 @@ namespace inventuraBrirora
             this.stavLinkLabel.TabIndex = 27;
             this.stavLinkLabel.TabStop = true;
             this.stavLinkLabel.Text = "stav";
-            this.stavLinkLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.stavLinkLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.toolTip1.SetToolTip(this.stavLinkLabel, "Otevření okna pro zadání počtu kusů pro zůstatek");
             this.stavLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.stavLinkLabel_LinkClicked);
             // 
@@ -504,7 +504,7 @@ namespace inventuraBrirora
             this.fasovanoLinkLabel.TabIndex = 28;
             this.fasovanoLinkLabel.TabStop = true;
             this.fasovanoLinkLabel.Text = "fasov";
-            this.fasovanoLinkLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.fasovanoLinkLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.toolTip1.SetToolTip(this.fasovanoLinkLabel, "Otevření okna pro zadání počtu kusů pro fasování");
             this.fasovanoLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.fasovanoLinkLabel_LinkClicked);
             // 

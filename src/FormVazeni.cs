@@ -534,12 +534,14 @@ namespace inventuraBrirora
 
         private void vstupTextBox_KeyUp(object sender, KeyEventArgs e)
         {
+            //při psaní příkazu Fasováno se nehledá, jinak by se posunul aktuální řádek
+            string napsano = Tridy.Retezec.vratScanCK(vstupTextBox.Text), fasovano = Tridy.Retezec.vratScanCK("Fasováno");
             if (!(e.KeyCode == Keys.Return || e.KeyCode == Keys.Down ||
                             e.KeyCode == Keys.Up || e.KeyCode == Keys.Home ||
                             e.KeyCode == Keys.End || e.KeyCode == Keys.Left ||
                             e.KeyCode == Keys.Right || e.KeyCode == Keys.Escape ||
                             e.KeyCode == Keys.PageDown || e.KeyCode == Keys.PageUp
-                        ))
+                        ) && !(napsano != "" && (fasovano.StartsWith(napsano) || napsano.StartsWith(fasovano))))
             {
                 
                 bubl.ZkusNajitPopis(this.dataSetVazeni, this.dataSetVazeni.Radky.TableName, this.dataSetVazeni.Radky.IDRadkuColumn.ColumnName, radkyBindingSource, vstupTextBox.Text);
@@ -604,6 +606,8 @@ namespace inventuraBrirora
                 }
                 else
                     klicKategorie = -1;
+                //pod Mono zůstane pozice po filtru za koncem seznamu
+                radkyBindingSource.MoveFirst();
                 radkyBindingSource.Filter = filter;
                 //obarvime vybrany uzel
 				treeView1.SelectedNode.ForeColor = System.Drawing.Color.Green;

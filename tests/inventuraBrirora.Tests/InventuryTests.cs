@@ -12,7 +12,7 @@ namespace inventuraBrirora.Tests
         {
             Prostredi p = new Prostredi();
             p.SqlPrikaz("INSERT INTO Mista (BarID, Poradi, Nazev) VALUES (1, 1, 'Bar'), (2, 2, 'Sklep');" +
-                "INSERT INTO Katalog VALUES ('111', 'Rum', 1500, 500, 700, 10, 40, 50, ''), ('222', 'Gin', 1200, 400, 1000, 10, 40, 60, ''), ('333', 'Cola', 0, 0, 0, 40, 1, 30, '')");
+                "INSERT INTO Katalog VALUES ('111', 'Rum', 1500, 500, 700, 10, 40, 50, ''), ('222', 'Gin', 1200, 400, 1000, 10, 40, 60, ''), ('333', 'Cola', 0, 0, 0, 40, 1, 30, ''), ('444', 'Fernet', 1300, 500, 700, 10, 40, 55, '')");
             return p;
         }
 
@@ -43,9 +43,14 @@ namespace inventuraBrirora.Tests
             b.Position = b.Find(sloupec, klic);
         }
 
+        /// <summary>Types the text key by key, as the scanner does, then Enter.</summary>
         private static void Zadej(FormVazeni f, string text)
         {
-            Ovladani.Prvek<ToolStripTextBox>(f, "vstupTextBox").Text = text;
+            for (int i = 1; i <= text.Length; i++)
+            {
+                Ovladani.Prvek<ToolStripTextBox>(f, "vstupTextBox").Text = text.Substring(0, i);
+                Ovladani.Volej(f, "vstupTextBox_KeyUp", null, new KeyEventArgs(Keys.None));
+            }
             Ovladani.Volej(f, "vstupTextBox_KeyDown", null, new KeyEventArgs(Keys.Return));
         }
 
@@ -309,26 +314,28 @@ namespace inventuraBrirora.Tests
             {
                 Inventura(p, 1, 1, 0);
                 string popisky = "";
-                d.Pri<FormMnozstvi>(m => { popisky += Ovladani.Prvek<Label>(m, "popisekLabel").Text; Ovladani.Prvek<NumericUpDown>(m, "mnozstviNumericUpDown").Value += 5; Ovladani.Klik(m, "okButton_Click"); });
+                //the user types 6 into the quantity box
+                d.Pri<FormMnozstvi>(m => { popisky += Ovladani.Prvek<Label>(m, "popisekLabel").Text; Ovladani.Prvek<NumericUpDown>(m, "mnozstviNumericUpDown").Controls.OfType<TextBox>().Single().Text = "6"; Ovladani.Klik(m, "okButton_Click"); });
                 using (FormVazeni f = Vazeni(1))
                 {
+                    Zadej(f, "444");
                     Zadej(f, "111");
                     DataRowView r = Aktualni(f, "radkyBindingSource");
                     Zadej(f, "Fasováno 3");
-                    Assert.Equal(3, r["Fasovano"]);
+                    Assert.Equal("Rum 3", Aktualni(f, "radkyBindingSource")["Popis"] + " " + r["Fasovano"]);
                     Ovladani.Klik(f, "plusbutton_Click");
                     Ovladani.Klik(f, "minusbutton_Click");
                     Ovladani.Klik(f, "minusbutton_Click");
-                    Ovladani.Klik(f, "plusSbutton_Click");
-                    Assert.Equal("2|1", r["Fasovano"] + "|" + r["StavKs"]);
-                    Ovladani.Volej(f, "fasovanoLinkLabel_LinkClicked", null, null);
+                    Assert.Equal("2|0", r["Fasovano"] + "|" + r["StavKs"]);
                     Ovladani.Volej(f, "stavLinkLabel_LinkClicked", null, null);
-                    Assert.Equal("Fasováno:Stav:", popisky);
-                    Assert.Equal("7|6", r["Fasovano"] + "|" + r["StavKs"]);
-                    Assert.Equal("Rum 7|6", Ovladani.Prvek<Label>(f, "popisLabel1").Text + " " + Ovladani.Prvek<LinkLabel>(f, "fasovanoLinkLabel").Text + "|" + Ovladani.Prvek<LinkLabel>(f, "stavLinkLabel").Text);
+                    Ovladani.Volej(f, "fasovanoLinkLabel_LinkClicked", null, null);
+                    Ovladani.Klik(f, "plusSbutton_Click");
+                    Assert.Equal("Stav:Fasováno:", popisky);
+                    Assert.Equal("6|7", r["Fasovano"] + "|" + r["StavKs"]);
+                    Assert.Equal("Rum 6|7", Ovladani.Prvek<Label>(f, "popisLabel1").Text + " " + Ovladani.Prvek<LinkLabel>(f, "fasovanoLinkLabel").Text + "|" + Ovladani.Prvek<LinkLabel>(f, "stavLinkLabel").Text);
                     f.Close();
                 }
-                Assert.Equal("7|6", p.SqlPrikaz("SELECT Fasovano||'|'||StavKs FROM Radky"));
+                Assert.Equal("Fernet 0|0,Rum 6|7", p.SqlPrikaz("SELECT group_concat(Popis||' '||Fasovano||'|'||StavKs) FROM (SELECT * FROM Radky ORDER BY Popis)"));
             }
         }
 
@@ -386,9 +393,12 @@ namespace inventuraBrirora.Tests
                 using (FormVazeni f = Vazeni(1))
                 {
                     Assert.Equal(3, Ovladani.Prvek<BindingSource>(f, "radkyBindingSource").Count);
+                    Vyber(f, "radkyBindingSource", "IDKatalog", "111");
                     TreeView strom = Ovladani.Prvek<TreeView>(f, "treeView1");
                     strom.SelectedNode = strom.Nodes["40"];
                     Assert.Equal(1, Ovladani.Prvek<BindingSource>(f, "radkyBindingSource").Count);
+                    Ovladani.Klik(f, "plusSbutton_Click");
+                    Assert.Equal("Cola 1", Aktualni(f, "radkyBindingSource")["Popis"] + " " + Aktualni(f, "radkyBindingSource")["StavKs"]);
                     strom.SelectedNode = strom.Nodes["-1"];
                     Ovladani.Prvek<ToolStripTextBox>(f, "vstupTextBox").Text = "Ru";
                     Ovladani.Volej(f, "vstupTextBox_KeyUp", null, new KeyEventArgs(Keys.U));
