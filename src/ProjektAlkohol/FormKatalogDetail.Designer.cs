@@ -246,7 +246,6 @@ namespace inventuraBrirora
             this.objemNumericUpDown.Name = "objemNumericUpDown";
             this.objemNumericUpDown.Size = new System.Drawing.Size(94, 23);
             this.objemNumericUpDown.TabIndex = 6;
-            this.objemNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.objemNumericUpDown.ThousandsSeparator = true;
             // 
             // plnaNumericUpDown
@@ -261,7 +260,6 @@ namespace inventuraBrirora
             this.plnaNumericUpDown.Name = "plnaNumericUpDown";
             this.plnaNumericUpDown.Size = new System.Drawing.Size(94, 23);
             this.plnaNumericUpDown.TabIndex = 7;
-            this.plnaNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.plnaNumericUpDown.ThousandsSeparator = true;
             // 
             // prazdnaNumericUpDown
@@ -276,7 +274,6 @@ namespace inventuraBrirora
             this.prazdnaNumericUpDown.Name = "prazdnaNumericUpDown";
             this.prazdnaNumericUpDown.Size = new System.Drawing.Size(94, 23);
             this.prazdnaNumericUpDown.TabIndex = 8;
-            this.prazdnaNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // mJNumericUpDown
             // 
@@ -290,7 +287,6 @@ namespace inventuraBrirora
             this.mJNumericUpDown.Name = "mJNumericUpDown";
             this.mJNumericUpDown.Size = new System.Drawing.Size(94, 23);
             this.mJNumericUpDown.TabIndex = 9;
-            this.mJNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.mJNumericUpDown.ThousandsSeparator = true;
             // 
             // cenaMJNumericUpDown
@@ -305,7 +301,6 @@ namespace inventuraBrirora
             this.cenaMJNumericUpDown.Name = "cenaMJNumericUpDown";
             this.cenaMJNumericUpDown.Size = new System.Drawing.Size(94, 23);
             this.cenaMJNumericUpDown.TabIndex = 4;
-            this.cenaMJNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.cenaMJNumericUpDown.ThousandsSeparator = true;
             // 
             // stromBindingSource
