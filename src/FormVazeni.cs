@@ -119,6 +119,7 @@ namespace inventuraBrirora
             {
                 posliPozadavekDoVahy();
                 System.Threading.Thread.Sleep(40);//cekame na vse 40 ms je nejprke 100 jako i to nejmensi 
+                if (port.IsOpen && port.BytesToRead > 0) port_DataReceived(port, null);//pod Mono DataReceived nenastane: odpověď váhy čteme sami
                 i++;
                 //ani jeden cyklus neprosel 
                 if (i == pocetCyklu)
