@@ -307,6 +307,28 @@ namespace inventuraBrirora.Tests
         }
 
         [Fact]
+        public void VazeniZapiseStavMlZVahy()
+        {
+            using (Prostredi p = Data())
+            using (new Dialogy())
+            using (Vaha v = new Vaha(p))
+            {
+                p.SqlPrikaz("INSERT INTO Katalog VALUES ('555', 'Becherovka', 1200, 700, 500, 10, 1000, 300, '')");
+                Inventura(p, 1, 1, 0);
+                v.Zatez("0.950");
+                using (FormVazeni f = Vazeni(1))
+                {
+                    ToolStripLabel s = Ovladani.Prvek<ToolStripLabel>(f, "semaforLabel");
+                    Zadej(f, "555");
+                    Assert.Equal("OK 250", s.Text + " " + Convert.ToInt32(Aktualni(f, "radkyBindingSource")["StavMl"]));
+                    v.Zatez("0.000");
+                    Zadej(f, "555");
+                    Assert.Equal("NEZVÁŽENO", s.Text);
+                }
+            }
+        }
+
+        [Fact]
         public void FasovanoAStavSeMeniZadanimTlacitkyIDialogem()
         {
             using (Prostredi p = Data())

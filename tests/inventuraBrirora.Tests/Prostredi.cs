@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -48,6 +49,33 @@ namespace inventuraBrirora.Tests
             AppDomain.CurrentDomain.SetData("DataDirectory", null);
             try { Directory.Delete(Adresar, true); } catch (IOException) { }
         }
+    }
+
+    /// <summary>
+    /// The stand-in scale (stubs/Vaha) on a port in the test's folder, set as the program's port.
+    /// The test run loads its preload library (VSTestCLIRunSettings in the project).
+    /// </summary>
+    public class Vaha : IDisposable
+    {
+        private readonly Process proces;
+
+        public Vaha(Prostredi p)
+        {
+            string port = Path.Combine(p.Adresar, "vaha");
+            proces = Process.Start(new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/Vaha/bin/vaha"), port)
+                { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
+            proces.StandardOutput.ReadLine();//the scale says where it is once the port is there
+            Properties.Settings.Default.port = port;
+        }
+
+        /// <summary>Puts a load on the scale, in kg ("0.950").</summary>
+        public void Zatez(string kg)
+        {
+            proces.StandardInput.WriteLine(kg);
+            proces.StandardInput.Flush();
+        }
+
+        public void Dispose() { proces.Kill(); proces.Dispose(); }
     }
 
     /// <summary>
