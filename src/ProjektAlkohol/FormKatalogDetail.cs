@@ -263,7 +263,7 @@ namespace inventuraBrirora
                 {
                     posliPozadavekDoVahy();
                     Thread.Sleep(40);
-                    if (port.IsOpen && port.BytesToRead > 0) port_DataReceived(port, null);//pod Mono DataReceived nenastane: odpověď váhy čteme sami
+                    if (port.BytesToRead > 0) port_DataReceived(port, null);//pod Mono DataReceived nenastane: odpověď váhy čteme sami
                     pokus++;
                     if (pokus == maxpokus) pamet = "cas";
                 } while (pamet == "");

@@ -40,7 +40,7 @@ namespace inventuraBrirora
                 {
                     posliPozadavekDoVahy();
                     System.Threading.Thread.Sleep(40);
-                    if (port.IsOpen && port.BytesToRead > 0) port_DataReceived(port, null);//pod Mono DataReceived nenastane: odpověď váhy čteme sami
+                    if (port.BytesToRead > 0) port_DataReceived(port, null);//pod Mono DataReceived nenastane: odpověď váhy čteme sami
                     i++;
                     if (i == maxpokusu) pamet = "cas";
                 } while (pamet == "");
