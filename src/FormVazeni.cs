@@ -15,7 +15,7 @@ namespace inventuraBrirora
         }
         string pamet = "";
         //nastavení COM1
-        SerialPort port = new SerialPort("COM1", 4800, Parity.None, 8, StopBits.One);
+        SerialPort port = new SerialPort("COM1", 4800, Parity.None, 8, StopBits.One) { ReadTimeout = 500 };
         int stavInv = -1;
         public int StavInv
         {
@@ -452,7 +452,8 @@ namespace inventuraBrirora
         {
             try
             {
-                pamet = port.ReadTo("\u0003\u0004");
+                lock (port)//port čte smyčka vážení i vlákno DataReceived: vždy jen jeden a jen to, co přišlo
+                    if (port.BytesToRead > 0) pamet = port.ReadTo("\u0003\u0004");
             }
             catch (Exception)
             {

@@ -367,6 +367,7 @@ namespace inventuraBrirora
             // port
             // 
             this.port.BaudRate = 4800;
+            this.port.ReadTimeout = 500;
             // 
             // statusStrip1
             // 

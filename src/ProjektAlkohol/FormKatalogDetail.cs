@@ -113,7 +113,8 @@ namespace inventuraBrirora
         {
             try
             {
-                pamet = port.ReadTo(Char.ConvertFromUtf32(3) + Char.ConvertFromUtf32(4));
+                lock (port)//port čte smyčka vážení i vlákno DataReceived: vždy jen jeden a jen to, co přišlo
+                    if (port.BytesToRead > 0) pamet = port.ReadTo(Char.ConvertFromUtf32(3) + Char.ConvertFromUtf32(4));
             }
             catch (Exception)
             {

@@ -251,6 +251,7 @@ namespace inventuraBrirora
             // port
             // 
             this.port.BaudRate = 4800;
+            this.port.ReadTimeout = 500;
             // 
             // FormVycetka
             // 

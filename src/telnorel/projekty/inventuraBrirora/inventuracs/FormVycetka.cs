@@ -86,7 +86,8 @@ namespace inventuraBrirora
         {
             try
             {
-                pamet = port.ReadTo("\x3\x4");
+                lock (port)//port čte smyčka vážení i vlákno DataReceived: vždy jen jeden a jen to, co přišlo
+                    if (port.BytesToRead > 0) pamet = port.ReadTo("\x3\x4");
 
             }
             catch (Exception)
