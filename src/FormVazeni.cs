@@ -132,7 +132,7 @@ namespace inventuraBrirora
                 {
                     pamet = pamet.Substring(0, pamet.IndexOf("kg"));
                     pamet = pamet.Substring(pamet.Length - 6, 6);
-                    vaha = System.Convert.ToDecimal(pamet.Replace(".", ",")) * 1000;
+                    vaha = System.Convert.ToDecimal(pamet, System.Globalization.CultureInfo.InvariantCulture) * 1000;
                 }
                 catch (Exception)
                 {

@@ -278,7 +278,7 @@ namespace inventuraBrirora
                 {
                     pamet = pamet.Substring(0, pamet.IndexOf("kg"));
                     pamet = pamet.Substring(pamet.Length - 6, 6);
-                    gramy = Convert.ToDecimal(pamet.Replace(".", ",")) * 1000;
+                    gramy = Convert.ToDecimal(pamet, System.Globalization.CultureInfo.InvariantCulture) * 1000;
                 }
                 catch (Exception)
                 {
