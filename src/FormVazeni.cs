@@ -664,9 +664,9 @@ namespace inventuraBrirora
             if (form.DialogResult == DialogResult.OK)
             {
                 int idx = -1;
+                radkyBindingSource.Filter = "";
                 idx = radkyBindingSource.Find("IDKatalog", form.KlicIDKatalog);
-                //musíme hledat ve filtrovanych radcich pokud nenajdeme pomoci makeme operaci
-                //při vytváření filtrovaného řádku se starý filtr nesmaže
+                //hledáme ve všech řádcích, filtr kategorie se zruší: položku jiné kategorie by nenašel ani nenastavil
                 if (idx == -1)
                 {
                     katalogTableAdapter.Fill(dataSetKatalog.Katalog);

@@ -373,9 +373,13 @@ namespace inventuraBrirora.Tests
                 {
                     Ovladani.Klik(f, "pridatButton_Click");
                     Assert.Equal("Cola", Aktualni(f, "radkyBindingSource")["Popis"]);
+                    //Cola is found and shown while another category is chosen in the tree
+                    TreeView strom = Ovladani.Prvek<TreeView>(f, "treeView1");
+                    strom.SelectedNode = strom.Nodes["10"];
                     Ovladani.Klik(f, "pridatButton_Click");
                     Assert.Contains("Položka již existuje v inventuře", d.Zpravy);
                     Assert.Equal(1, Ovladani.Prvek<BindingSource>(f, "radkyBindingSource").Count);
+                    Assert.Equal("Cola", Aktualni(f, "radkyBindingSource")["Popis"]);
                 }
             }
         }
