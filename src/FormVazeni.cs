@@ -432,7 +432,10 @@ namespace inventuraBrirora
                         else
                         {
                             row2[dataSetVazeni.Radky.ObjemColumn.ColumnName] = Convert.ToDecimal(prejato[dataSetKatalog.Katalog.ObjemColumn.ColumnName]);
-                            row2[dataSetVazeni.Radky.MJColumn.ColumnName] = Convert.ToDecimal(prejato[dataSetKatalog.Katalog.MJColumn.ColumnName]);
+                            if (Convert.ToDecimal(prejato[dataSetKatalog.Katalog.MJColumn.ColumnName]) != 0)
+                                row2[dataSetVazeni.Radky.MJColumn.ColumnName] = Convert.ToDecimal(prejato[dataSetKatalog.Katalog.MJColumn.ColumnName]);
+                            else
+                                row2[dataSetVazeni.Radky.MJColumn.ColumnName] = 1;
                             row2[dataSetVazeni.Radky.KoeficientColumn.ColumnName] = Convert.ToDouble(prejato[dataSetKatalog.Katalog.KoeficientColumn.ColumnName]);
                         }
                         row2[dataSetVazeni.Radky.KcMJColumn.ColumnName] = Convert.ToDecimal(prejato[dataSetKatalog.Katalog.CenaMJColumn.ColumnName]);

@@ -274,9 +274,12 @@ namespace inventuraBrirora.Tests
                 Inventura(p, 1, 1, 3);
                 Radek(p, 1, "111", 10, 0, 0, 2, 300);
                 Radek(p, 1, "222", 10, 0, 0, 0, 0);
+                //a catalogue item without MJ gets MJ 1, as a line added by its code does
+                p.SqlPrikaz("INSERT INTO Katalog VALUES ('777', 'Vodka', 1200, 500, 700, 10, 0, 50, '')");
+                Radek(p, 1, "777", 10, 0, 0, 1, 0);
                 using (FormVazeni v = Vazeni(2, 1))
                     v.Close();
-                Assert.Equal("Rum|1700", p.SqlPrikaz("SELECT group_concat(Popis||'|'||CAST(PocStav AS int)) FROM Radky WHERE IDInventury = 2"));
+                Assert.Equal("Rum|1700|40,Vodka|700|1", p.SqlPrikaz("SELECT group_concat(Popis||'|'||CAST(PocStav AS int)||'|'||CAST(MJ AS int)) FROM (SELECT * FROM Radky WHERE IDInventury = 2 ORDER BY Popis)"));
             }
         }
 
