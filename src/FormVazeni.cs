@@ -241,6 +241,7 @@ namespace inventuraBrirora
                             }
                             catch (Exception)
                             {
+                                return;//bez čísla nebo mimo rozsah se fasováno nemění
                             }
                             DataRow row = ((DataRowView)radkyBindingSource.Current).Row;
                             row[dataSetVazeni.Radky.FasovanoColumn.ColumnName] = fasovat;
