@@ -264,13 +264,18 @@ namespace inventuraBrirora.Tridy
 
             int DataLenght = DataToEncode.Length;
             String polozka = "";
+            int kontrola = 105;//kontrolní znak CODE128: start c a pozice * hodnota, modulo 103
             for (int i = 0; i < DataLenght; i += 2)
             {
                 polozka = DataToEncode.Substring(i, 2);
                 PomInt = Convert.ToInt16(polozka);
+                kontrola += (i / 2 + 1) * PomInt;
                 if (PomInt < 94) EncodedData = EncodedData + Convert.ToChar(PomInt + 33);
                 if (PomInt > 93) EncodedData = EncodedData + Convert.ToChar(PomInt + 103);
             }
+            kontrola = kontrola % 103;
+            if (kontrola < 94) EncodedData = EncodedData + Convert.ToChar(kontrola + 33);
+            if (kontrola > 93) EncodedData = EncodedData + Convert.ToChar(kontrola + 103);
             EncodedData = 'Ë' + EncodedData + 'Ì';
             return EncodedData;
         }
