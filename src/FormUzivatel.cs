@@ -67,9 +67,17 @@ namespace inventuraBrirora
             if (uzivatelDetailBindingSource.Current != null &&
                 MessageBox.Show("Smazat uživatele " + jmenoTextBox.Text + " ?", "Smazat", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                this.uzivatelDetailBindingSource.RemoveCurrent();
-                this.uzivatelDetailTableAdapter.Update(this.dataSetCiselniky.UzivatelDetail);
-                this.uzivatelTableAdapter.Fill(this.dataSetCiselniky.Uzivatel);
+                try
+                {
+                    this.uzivatelDetailBindingSource.RemoveCurrent();
+                    this.uzivatelDetailTableAdapter.Update(this.dataSetCiselniky.UzivatelDetail);
+                    this.uzivatelTableAdapter.Fill(this.dataSetCiselniky.Uzivatel);
+                }
+                catch (Exception ex)
+                {
+                    this.dataSetCiselniky.UzivatelDetail.RejectChanges();
+                    MessageBox.Show(ex.Message, "Smazání uživatele", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
     }

@@ -153,6 +153,11 @@ namespace inventuraBrirora.Tests
                 Ovladani.Klik(f, "smazatButton_Click");
                 Assert.Equal(2L, p.SqlPrikaz("SELECT COUNT(*) FROM Uzivatel"));
                 d.Odpoved = DialogResult.Yes;
+                //the database refuses: an error is shown and the user stays, ready to be deleted later
+                p.SqlPrikaz("CREATE TRIGGER odkazy BEFORE DELETE ON Uzivatel BEGIN SELECT RAISE(ABORT, 'uživatel má záznamy'); END");
+                Ovladani.Klik(f, "smazatButton_Click");
+                Assert.Contains(d.Zpravy, z => z.Contains("uživatel má záznamy"));
+                p.SqlPrikaz("DROP TRIGGER odkazy");
                 Ovladani.Klik(f, "smazatButton_Click");
                 Assert.Equal(0L, p.SqlPrikaz("SELECT COUNT(*) FROM Uzivatel WHERE Jmeno = 'vedouci'"));
                 Assert.Single(Ovladani.Prvek<DataGridView>(f, "uzivatelDataGridView").Rows);
