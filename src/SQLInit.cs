@@ -99,11 +99,11 @@ namespace inventuraBrirora.Tridy
             return true;
         }
         /// <summary>
-        /// parse the script from the SQL into small pieces (delimited by GO) so they can be executed as command
+        /// parse the script from the SQL into small pieces (delimited by lines GO) so they can be executed as command
         /// </summary>
         private static String[] ParseScriptToCommand(String strScript)
         {
-            return Regex.Split(strScript, "GO\r\n", RegexOptions.IgnoreCase);
+            return Regex.Split(strScript, "^[ \t]*GO\r\n", RegexOptions.IgnoreCase | RegexOptions.Multiline);
         }
 
         /// <summary>

@@ -263,7 +263,7 @@ namespace inventuraBrirora.Tridy
         public static string UlozSirkuSloupce(string sloupec, int sirka, string stary)
         {
             string nove = "";
-            if (stary.IndexOf(sloupec + "#") < 0 )
+            if ((";" + stary).IndexOf(";" + sloupec + "#") < 0 )
             {
                 nove = stary + sloupec + "#" + sirka.ToString() + ";";
             }
@@ -314,7 +314,7 @@ namespace inventuraBrirora.Tridy
                         catch (Exception ex) { }
                     }
                 }
-                for (int i = 0; i < pole.Length; i++)
+                for (int i = 0; i < dgv.Columns.Count; i++)
                 {
                     if (ht.ContainsKey(i.ToString()))
                     {

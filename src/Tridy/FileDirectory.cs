@@ -54,6 +54,7 @@ namespace inventuraBrirora.Tridy
             }
             catch (Exception)
             {
+                return false;
             }            
             return true;
         }
