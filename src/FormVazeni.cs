@@ -668,9 +668,9 @@ namespace inventuraBrirora
             if (form.DialogResult == DialogResult.OK)
             {
                 int idx = -1;
-                radkyBindingSource.Filter = "";
+                treeView1.SelectedNode = treeView1.Nodes[0];
                 idx = radkyBindingSource.Find("IDKatalog", form.KlicIDKatalog);
-                //hledáme ve všech řádcích, filtr kategorie se zruší: položku jiné kategorie by nenašel ani nenastavil
+                //hledáme ve všech řádcích, strom se přepne na Vše: ve filtru kategorie by položku jiné kategorie nenašel ani nenastavil
                 if (idx == -1)
                 {
                     katalogTableAdapter.Fill(dataSetKatalog.Katalog);
