@@ -34,8 +34,8 @@ namespace inventuraBrirora.Tridy
             //pokud nebylo zmacknuto Alt nebo Control, pak jde o pismenko a mozno ho pridat do hledaneho vyrazu
             if (!(e.Alt || e.Control))
             {
-                bool aZB = false;
-                if (Application.CurrentInputLanguage.Culture.EnglishName.ToString().Substring(0, 5) == "Czech") aZB = true;
+                bool ceskaKlavesnice = false;
+                if (Application.CurrentInputLanguage.Culture.EnglishName.ToString().Substring(0, 5) == "Czech") ceskaKlavesnice = true;
 
                 switch (e.KeyCode)                
                 {                   
@@ -82,7 +82,7 @@ namespace inventuraBrirora.Tridy
                         break;
 
                     case Keys.D0:
-                        if (aZB)
+                        if (ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "0";
                             else hledanyText += "é";
@@ -95,7 +95,7 @@ namespace inventuraBrirora.Tridy
                         break;
 
                     case Keys.D1:
-                        if (aZB)
+                        if (ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "1";
                             else hledanyText += "+";
@@ -108,7 +108,7 @@ namespace inventuraBrirora.Tridy
                         break;
 
                     case Keys.D2:
-                        if (aZB)
+                        if (ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "2";
                             else hledanyText += "ě";
@@ -121,7 +121,7 @@ namespace inventuraBrirora.Tridy
                         break;
 
                     case Keys.D3:
-                        if (aZB)
+                        if (ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "3";
                             else hledanyText += "š";
@@ -134,7 +134,7 @@ namespace inventuraBrirora.Tridy
                         break;
 
                     case Keys.D4:
-                        if (aZB)
+                        if (ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "4";
                             else hledanyText += "č";
@@ -147,7 +147,7 @@ namespace inventuraBrirora.Tridy
                         break;
 
                     case Keys.D5:
-                        if (aZB)
+                        if (ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "5";
                             else hledanyText += "ř";
@@ -160,7 +160,7 @@ namespace inventuraBrirora.Tridy
                         break;
 
                     case Keys.D6:
-                        if (aZB)
+                        if (ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "6";
                             else hledanyText += "ž";
@@ -173,7 +173,7 @@ namespace inventuraBrirora.Tridy
                         break;
 
                     case Keys.D7:
-                        if (aZB)
+                        if (ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "7";
                             else hledanyText += "ý";
@@ -186,7 +186,7 @@ namespace inventuraBrirora.Tridy
                         break;
 
                     case Keys.D8:
-                        if (aZB)
+                        if (ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "8";
                             else hledanyText += "á";
@@ -199,7 +199,7 @@ namespace inventuraBrirora.Tridy
                         break;
 
                     case Keys.D9:
-                        if (aZB)
+                        if (ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "9";
                             else hledanyText += "í";
@@ -327,7 +327,7 @@ namespace inventuraBrirora.Tridy
                         break;
 
                     case Keys.OemSemicolon:
-                        if(aZB)
+                        if(ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "\"";
                             else hledanyText += "ů";
@@ -340,7 +340,7 @@ namespace inventuraBrirora.Tridy
                         break;
 
                     case Keys.Oemtilde:
-                        if (aZB)
+                        if (ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "°";
                             else hledanyText += ";";
@@ -366,7 +366,7 @@ namespace inventuraBrirora.Tridy
                         break;
 
                     case Keys.OemQuotes:
-                        if (aZB)
+                        if (ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "!";
                             else hledanyText += "§";
@@ -452,8 +452,8 @@ namespace inventuraBrirora.Tridy
                 }
                 switch (e.KeyValue)
                 {
-                    case 189://pomlcka
-                        if (aZB)
+                    case (int)Keys.OemMinus://pomlcka
+                        if (ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "_";
                             else hledanyText += "-";
@@ -465,8 +465,8 @@ namespace inventuraBrirora.Tridy
                         }                                                
                         break;
 
-                    case 191://lomitko
-                        if (aZB)
+                    case (int)Keys.OemQuestion://lomitko
+                        if (ceskaKlavesnice)
                         {
                             if (!e.Shift) hledanyText += "+";
                             else hledanyText += "=";
