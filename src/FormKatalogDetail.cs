@@ -243,11 +243,11 @@ namespace inventuraBrirora
         /// </summary>
         private void posliPozadavekDoVahy()
         {
-            byte[] xyz = new byte[3];
-            xyz[0] = 5;
-            xyz[1] = 6;
-            xyz[2] = 17;
-            if (port.IsOpen) port.Write(xyz, 0, 3);
+            byte[] poz = new byte[3];
+            poz[0] = 5;
+            poz[1] = 6;
+            poz[2] = 17;
+            if (port.IsOpen) port.Write(poz, 0, 3);
         }
 
         private void zvazit(bool plna)
