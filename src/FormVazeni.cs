@@ -221,14 +221,14 @@ namespace inventuraBrirora
                     }
 
                     string outTekst = vstupTextBox.Text.Trim();
-                    //odstranení pĜíponn, pokud byl použit srovnávací program, možná i nia
+                    //odstranění přípon, pokud byl použit srovnávací program, možná i nia
                     outTekst = Tridy.Retezec.vratScanCK(outTekst);
                     //zobrazení obsahu pro kontrolu
                     vstupTextBox.Text = outTekst;
                     //zápis informace o množství Fasováno
                     if (outTekst.IndexOf(Tridy.Retezec.vratScanCK("Fasováno")) > -1)
                     {
-                        //Pokud je za zadáním Fasováno zadáno celé èíslo, lze zapsat do aktuálního øádku fasováno
+                        //Pokud je za zadáním Fasováno zadáno celé číslo, lze zapsat do aktuálního řádku fasováno
                         if (outTekst.Length > 8)
                         {
                             int fasovat = 0;
@@ -363,7 +363,7 @@ namespace inventuraBrirora
         private void FormVazeni_Load(object sender, EventArgs e)
         {
 
-            //Pokud se jedná o prohlížení pomocí verze, neumožní se nic zmìnit
+            //Pokud se jedná o prohlížení pomocí verze, neumožní se nic změnit
             if (stavInv == 3)
             {
                 pridatButton.Enabled = false;
@@ -378,12 +378,12 @@ namespace inventuraBrirora
             }
             poznamkaTextBox.Text=poznamka;
             semaforLabel.Text = "";
-            port.DataReceived += new SerialDataReceivedEventHandler(port_DataReceived);//pøíjem dat
+            port.DataReceived += new SerialDataReceivedEventHandler(port_DataReceived);//příjem dat
             if(Properties.Settings.Default.port.Trim() != "")
             {
                 port.PortName = Properties.Settings.Default.port;
             }
-            //Pokud není otevøen
+            //Pokud není otevřen
             try
             {                
                 port.Open();
@@ -397,13 +397,13 @@ namespace inventuraBrirora
             }
             //naplnení katalogu
             this.katalogTableAdapter.Fill(this.dataSetKatalog.Katalog);
-            //naplnìní stromu
+            //naplnění stromu
             this.stromTableAdapter.Fill(this.dataSetKatalog.Strom);
 
             radkyTableAdapter.Fill(dataSetVazeni.Radky,iDInventury);
             radkyBindingSource.Sort = dataSetVazeni.Radky.PopisColumn.ColumnName;
             naplnStrom();
-            //Pokud se jedná o kopii z pøedchozí inventury, je nutné pøidat pøedchozí stav
+            //Pokud se jedná o kopii z předchozí inventury, je nutné přidat předchozí stav
             if (iDPredchoziInventury>-1)
             {
                 int idx=-1;
