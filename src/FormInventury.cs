@@ -305,7 +305,7 @@ namespace inventuraBrirora
         private void hlavickaDataGridView_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             int sloupec = e.ColumnIndex;
-            string nazevSloupce = hlavickaDataGridView.Columns[sloupec].DataPropertyName.ToString();
+            string nazevSloupce = hlavickaDataGridView.Columns[sloupec].DataPropertyName;
             DataGridViewRow radek = hlavickaDataGridView.Rows[e.RowIndex];
             if (nazevSloupce == "StavV")
             {

@@ -111,7 +111,7 @@ namespace inventuraBrirora
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Message.ToString(), "Init nových parametrů",
+                        MessageBox.Show(ex.Message, "Init nových parametrů",
                                          MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }

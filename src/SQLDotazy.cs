@@ -63,7 +63,6 @@ namespace inventuraBrirora.Tridy
         public static string vratInventurniMisto(string klic)
         {
             string res = "";
-            string result = "";
 
             SqlCeConnection conn = new SqlCeConnection(inventuraBrirora.Properties.Settings.Default.ibConnectionString);
             SqlCeCommand cmd = conn.CreateCommand();
@@ -72,8 +71,7 @@ namespace inventuraBrirora.Tridy
                 cmd.CommandText = "SELECT nazev FROM mista WHERE  (BarID=@klic)";
                 cmd.Parameters.AddWithValue("@klic", klic);
                 conn.Open();
-                result = cmd.ExecuteScalar().ToString();
-                res = result;
+                res = cmd.ExecuteScalar().ToString();
             }
             catch (Exception )
             {
@@ -88,7 +86,6 @@ namespace inventuraBrirora.Tridy
         public static string vratAppInfo(string klic)
         {
             string res = "";
-            string result = "";
 
             SqlCeConnection conn = new SqlCeConnection(inventuraBrirora.Properties.Settings.Default.ibConnectionString);
             SqlCeCommand cmd = conn.CreateCommand();
@@ -97,8 +94,7 @@ namespace inventuraBrirora.Tridy
                 cmd.CommandText = "SELECT   value FROM AppInfo WHERE  (Property=@klic)";
                 cmd.Parameters.AddWithValue("@klic", klic);
                 conn.Open();
-                result = cmd.ExecuteScalar().ToString();
-                res = result;
+                res = cmd.ExecuteScalar().ToString();
               
             }
             catch (Exception )
@@ -113,7 +109,6 @@ namespace inventuraBrirora.Tridy
         public static string zapisAppInfo(string klic,string hodnota)
         {
             string res = "";
-            string result = "";
 
             SqlCeConnection conn = new SqlCeConnection(inventuraBrirora.Properties.Settings.Default.ibConnectionString);
             SqlCeCommand cmd = conn.CreateCommand();
@@ -123,8 +118,7 @@ namespace inventuraBrirora.Tridy
                 cmd.Parameters.AddWithValue("@hodnota", hodnota);
                 cmd.Parameters.AddWithValue("@klic", klic);
                 conn.Open();
-                result = cmd.ExecuteScalar().ToString();
-                res = result;
+                res = cmd.ExecuteScalar().ToString();
              
             }
             catch (Exception )
@@ -146,15 +140,13 @@ namespace inventuraBrirora.Tridy
 
             if (dialogResult == DialogResult.Yes || bezDotazu)
             {
-                string result = "";
                 SqlCeConnection conn = new SqlCeConnection(inventuraBrirora.Properties.Settings.Default.ibConnectionString);
                 SqlCeCommand cmd = conn.CreateCommand();
                 try
                 {
                     cmd.CommandText = "delete FROM [" + tabulka.Replace("]", "]]") + "]";
                     conn.Open();
-                    result = cmd.ExecuteScalar().ToString();
-                    res =  result;
+                    res = cmd.ExecuteScalar().ToString();
 
                 }
                 catch (Exception )
@@ -173,7 +165,6 @@ namespace inventuraBrirora.Tridy
         public static string  smazRadkyInventury(string klic)
         {
             string res = "";
-            string result = "";
 
             SqlCeConnection conn = new SqlCeConnection(inventuraBrirora.Properties.Settings.Default.ibConnectionString);
             SqlCeCommand cmd = conn.CreateCommand();
@@ -182,8 +173,7 @@ namespace inventuraBrirora.Tridy
                 cmd.CommandText = "delete FROM radky where (IDInventury=@klic)";
                 cmd.Parameters.AddWithValue("@klic", klic);
                 conn.Open();
-                result = cmd.ExecuteScalar().ToString();
-                res = result;
+                res = cmd.ExecuteScalar().ToString();
 
             }
             catch (Exception )

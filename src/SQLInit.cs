@@ -35,7 +35,7 @@ namespace inventuraBrirora.Tridy
             }
             catch (SqlCeException ex)
             {
-                MessageBox.Show("Nepovedlo se pripojit na SQLCE Server \n" + ex.Errors.ToString() + " " + ex.Message.ToString());
+                MessageBox.Show("Nepovedlo se pripojit na SQLCE Server \n" + ex.Errors.ToString() + " " + ex.Message);
                 return b;
             }
 
@@ -67,7 +67,6 @@ namespace inventuraBrirora.Tridy
         }
         private static Boolean RunScript(string strFile, SqlCeConnection sqlCon, SqlCeCommand sqlCmd)
         {
-            string UpsizeScript = "";
             String[] sqlCommand = ParseScriptToCommand(strFile);
 
             try
@@ -80,8 +79,7 @@ namespace inventuraBrirora.Tridy
                 {
                     if (commandText.Length > 0)
                     {
-                        UpsizeScript = commandText;
-                        sqlCmd.CommandText = UpsizeScript;
+                        sqlCmd.CommandText = commandText;
 
                         sqlCmd.ExecuteNonQuery();
 
@@ -90,7 +88,7 @@ namespace inventuraBrirora.Tridy
             }
             catch (SqlCeException ex)
             {
-                MessageBox.Show(ex.Errors.ToString() + "  " + ex.Message.ToString(),strFile);
+                MessageBox.Show(ex.Errors.ToString() + "  " + ex.Message,strFile);
                 MessageBox.Show(sqlCmd.CommandText);
                 return false;
             }
@@ -112,7 +110,7 @@ namespace inventuraBrirora.Tridy
         private static int CheckVersion(SqlCeConnection sqlCon, SqlCeCommand sqlCmd)
         {
 
-            Version appVersion = new Version(Application.ProductVersion.ToString());
+            Version appVersion = new Version(Application.ProductVersion);
             System.Version sqlverze;
             inventuraBrirora.Properties.Settings.Default.VerzeDatabaze =  SQLDotazy.vratAppInfo("Version");
 

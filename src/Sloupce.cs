@@ -200,8 +200,8 @@ namespace inventuraBrirora.Tridy
                 string st = "";
                 for (int i = 0; i < dgv.Columns.Count; ++i)
                 {
-                    if (st.IndexOf(dgv.Columns[i].HeaderText.ToString() + ";") == -1 & dgv.Columns[i].HeaderText.ToString().Trim() != "")
-                        st += dgv.Columns[i].HeaderText.ToString() + ";";
+                    if (st.IndexOf(dgv.Columns[i].HeaderText + ";") == -1 & dgv.Columns[i].HeaderText.Trim() != "")
+                        st += dgv.Columns[i].HeaderText + ";";
                 }
                 zobrazeneSloupce = "X;" + zobrazeneSloupce;// 'X' na začátek přidávám aby nevypadl string (uvolnění v readonly)
                 string[] pole = zobrazeneSloupce.Split(new char[] { ';' });
@@ -226,7 +226,7 @@ namespace inventuraBrirora.Tridy
                     bool bo = false;
                     for (int j = 0; j < dgv.Columns.Count; ++j)
                     {
-                        if ((pole[i] == dgv.Columns[j].HeaderText.ToString()) && !bo && dgv.Columns[j].HeaderText.ToString().Trim() != "")
+                        if ((pole[i] == dgv.Columns[j].HeaderText) && !bo && dgv.Columns[j].HeaderText.Trim() != "")
                         {
                             if (pole[i].ToUpper() == "X")
                                 dgv.Columns[j].ReadOnly = false;
@@ -291,7 +291,7 @@ namespace inventuraBrirora.Tridy
             for (int i = 0; i < dgv.Columns.Count; ++i)
             {
                 if (dgv.Columns[i].Visible)
-                    nove += dgv.Columns[i].Name.ToString() + "#" + dgv.Columns[i].DisplayIndex.ToString() + "#" + dgv.Columns[i].Width.ToString() + ";";
+                    nove += dgv.Columns[i].Name + "#" + dgv.Columns[i].DisplayIndex.ToString() + "#" + dgv.Columns[i].Width.ToString() + ";";
             }
             return nove;
         }

@@ -35,7 +35,7 @@ namespace inventuraBrirora.Tridy
             if (!(e.Alt || e.Control))
             {
                 bool ceskaKlavesnice = false;
-                if (Application.CurrentInputLanguage.Culture.EnglishName.ToString().Substring(0, 5) == "Czech") ceskaKlavesnice = true;
+                if (Application.CurrentInputLanguage.Culture.EnglishName.Substring(0, 5) == "Czech") ceskaKlavesnice = true;
 
                 switch (e.KeyCode)                
                 {                   
@@ -489,11 +489,11 @@ namespace inventuraBrirora.Tridy
                 System.Data.DataTable dtpops = ds.Tables[tabulka];
                 int pc = hledanyText.Length;
                 string typ = dgv.CurrentCell.OwningColumn.ValueType.ToString();
-                string sloupSys = dgv.CurrentCell.OwningColumn.DataPropertyName.ToString();
+                string sloupSys = dgv.CurrentCell.OwningColumn.DataPropertyName;
                 string hodnota = hledanyText.Replace("'", "''");
                 string r="";
                 if(typ == "System.String") r = "SUBSTRING(" + sloupSys + ",1," + pc.ToString() + ") = '" + hodnota + "'";
-                else r = dgv.CurrentCell.OwningColumn.DataPropertyName.ToString() + " = '" + hodnota + "'";
+                else r = dgv.CurrentCell.OwningColumn.DataPropertyName + " = '" + hodnota + "'";
                 try
                 {
                     string nah = "";
@@ -520,11 +520,11 @@ namespace inventuraBrirora.Tridy
                 System.Data.DataTable dtpops = ds.Tables[tabulka];
                 int pc = hledej.Length;
                 string typ = dgv.CurrentCell.OwningColumn.ValueType.ToString();
-                string sloupSys = dgv.CurrentCell.OwningColumn.DataPropertyName.ToString();
+                string sloupSys = dgv.CurrentCell.OwningColumn.DataPropertyName;
                 string hodnota = hledej.Replace("'", "''");
                 string r = "";
                 if (typ == "System.String") r = "SUBSTRING(" + sloupSys + ",1," + pc.ToString() + ") = '" + hodnota + "'";
-                else r = dgv.CurrentCell.OwningColumn.DataPropertyName.ToString() + " = '" + hodnota + "'";
+                else r = dgv.CurrentCell.OwningColumn.DataPropertyName + " = '" + hodnota + "'";
                 try
                 {
                     var rowsp = dtpops.Select(r, sloupSys);

@@ -78,8 +78,8 @@ namespace inventuraBrirora.Tridy
             {
                 try
                 {
-                    nazev = VratNazevSouboru(dialog.FileName.ToString(), NaMalaPismena);
-                    File.Copy(dialog.FileName.ToString(), adresar + nazev, true);
+                    nazev = VratNazevSouboru(dialog.FileName, NaMalaPismena);
+                    File.Copy(dialog.FileName, adresar + nazev, true);
                     return true;
                 }
                 catch (Exception)
